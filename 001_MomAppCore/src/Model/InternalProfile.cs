@@ -1,0 +1,10 @@
+/*
+ * Holds only a profile name.
+ */
+namespace MomApp.Core.Model
+{
+    public class InternalProfile
+    {
+        public string Name { get; set; }
+    }
+}

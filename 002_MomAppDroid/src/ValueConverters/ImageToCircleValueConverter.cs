@@ -1,0 +1,18 @@
+using System;
+using Android.Graphics;
+using System.Globalization;
+using MomApp.Core.Model;
+using MomApp.Droid.Services;
+using MvvmCross.Converters;
+using MomApp.Core.Helpers.Extensions;
+
+namespace MomApp.Droid.ValueConverters
+{
+    public class ImageToCircleValueConverter : MvxValueConverter<string, Bitmap>
+    {
+        protected override Bitmap Convert(string value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return Utils.TransformBitmapToCircle(Utils.LoadBitmapImageFromUrl(value));
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using System;
+using System.Globalization;
+using MvvmCross.Converters;
+using MomApp.Droid.Helpers.Extensions;
+
+namespace MomApp.Droid.ValueConverters
+{
+    public class StringToIconValueConverter: MvxValueConverter<string, int>
+    {
+        protected override int Convert(string value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if(!string.IsNullOrEmpty(value))
+            {
+                switch (value)
+                {
+                    case "interestArtblack":
+                        return Resource.Drawable.interestArtblack;
+                    case "interestMuseumsblack":
+                        return Resource.Drawable.interestMuseumsblack;
+                    case "interestYogablack":
+                        return Resource.Drawable.interestYogablack;
+                    case "interestSpiritualblack":
+                        return Resource.Drawable.interestSpiritualblack;
+                    case "interestBossyblack":
+                        return Resource.Drawable.interestBossyblack;
+                    case "interestGardenblack":
+                        return Resource.Drawable.interestGardenblack;
+                    case "interestNewbieblack":
+                        return Resource.Drawable.interestNewbieblack;
+                    case "interestCityblack":
+                        return Resource.Drawable.interestCityblack;
+                    case "interestNatureblack":
+                        return Resource.Drawable.interestNatureblack;
+                    case "interestHomebodyblack":
+                        return Resource.Drawable.interestHomebodyblack;
+                    case "interestFashionblack":
+                        return Resource.Drawable.interestFashionblack;
+                    case "interestFitnessblack":
+                        return Resource.Drawable.interestFitnessblack;
+                    case "interestAutoladyblack":
+                        return Resource.Drawable.interestAutoladyblack;
+                    case "interestDanceblack":
+                        return Resource.Drawable.interestDanceblack;
+                    case "interestBookwormblack":
+                        return Resource.Drawable.interestBookwormblack;
+                    case "interestMusicblack":
+                        return Resource.Drawable.interestMusicblack;
+                    case "interestBusinessblack":
+                        return Resource.Drawable.interestBusinessblack;
+                    case "interestBlogblack":
+                        return Resource.Drawable.interestBlogblack;
+                    case "interestPetLoverblack":
+                        return Resource.Drawable.interestPetLoverblack;
+                    case "interestHandmadeblack":
+                        return Resource.Drawable.interestHandmadeblack;
+                    case "interestPhotoblack":
+                        return Resource.Drawable.interestPhotoblack;
+                    case "interestCookingblack":
+                        return Resource.Drawable.interestCookingblack;
+                    case "interestHealthblack":
+                        return Resource.Drawable.interestHealthblack;
+                    case "interestGeekblack":
+                        return Resource.Drawable.interestGeekblack;
+                    case "interestGamerblack":
+                        return Resource.Drawable.interestGamerblack;
+                    case "interestAdrenalineblack":
+                        return Resource.Drawable.interestAdrenalineblack;
+                    case "interestPsychologyblack":
+                        return Resource.Drawable.interestPsychologyblack;
+                    case "interestCharityblack":
+                        return Resource.Drawable.interestCharityblack;
+                    case "interestStudentblack":
+                        return Resource.Drawable.interestStudentblack;
+                    case "interestScienceblack":
+                        return Resource.Drawable.interestScienceblack;
+                    case "interestCoffeeblack":
+                        return Resource.Drawable.interestCoffeeblack;
+                    case "interestVineblack":
+                        return Resource.Drawable.interestVineblack;
+                    case "interestFoodblack":
+                        return Resource.Drawable.interestFoodblack;
+                    case "interestOrganicblack":
+                        return Resource.Drawable.interestOrganicblack;
+                    case "interestTwinsblack":
+                        return Resource.Drawable.interestTwinsblack;
+                    case "interestSingleblack":
+                        return Resource.Drawable.interestSingleblack;
+                    case "interestSpecialblack":
+                        return Resource.Drawable.interestSpecialblack;
+                    case "interestStepparentblack":
+                        return Resource.Drawable.interestStepparentblack;
+                    case "interestAdoptiveblack":
+                        return Resource.Drawable.interestAdoptiveblack;
+                    case "interestTvshowblack":
+                        return Resource.Drawable.interestTvshowblack;
+                    case "interestShoppingblack":
+                        return Resource.Drawable.interestShoppingblack;
+                    case "interestArtwhite":
+                        return Resource.Drawable.interestArtwhite;
+                    case "interestMuseumswhite":
+                        return Resource.Drawable.interestMuseumswhite;
+                    case "interestYogawhite":
+                        return Resource.Drawable.interestYogawhite;
+                    case "interestSpiritualwhite":
+                        return Resource.Drawable.interestSpiritualwhite;
+                    case "interestBossywhite":
+                        return Resource.Drawable.interestBossywhite;
+                    case "interestGardenwhite":
+                        return Resource.Drawable.interestGardenwhite;
+                    case "interestNewbiewhite":
+                        return Resource.Drawable.interestNewbiewhite;
+                    case "interestCitywhite":
+                        return Resource.Drawable.interestCitywhite;
+                    case "interestNaturewhite":
+                        return Resource.Drawable.interestNaturewhite;
+                    case "interestHomebodywhite":
+                        return Resource.Drawable.interestHomebodywhite;
+                    case "interestFashionwhite":
+                        return Resource.Drawable.interestFashionwhite;
+                    case "interestFitnesswhite":
+                        return Resource.Drawable.interestFitnesswhite;
+                    case "interestAutoladywhite":
+                        return Resource.Drawable.interestAutoladywhite;
+                    case "interestDancewhite":
+                        return Resource.Drawable.interestDancewhite;
+                    case "interestBookwormwhite":
+                        return Resource.Drawable.interestBookwormwhite;
+                    case "interestMusicwhite":
+                        return Resource.Drawable.interestMusicwhite;
+                    case "interestBusinesswhite":
+                        return Resource.Drawable.interestBusinesswhite;
+                    case "interestBlogwhite":
+                        return Resource.Drawable.interestBlogwhite;
+                    case "interestPetLoverwhite":
+                        return Resource.Drawable.interestPetLoverwhite;
+                    case "interestHandmadewhite":
+                        return Resource.Drawable.interestHandmadewhite;
+                    case "interestPhotowhite":
+                        return Resource.Drawable.interestPhotowhite;
+                    case "interestCookingwhite":
+                        return Resource.Drawable.interestCookingwhite;
+                    case "interestHealthwhite":
+                        return Resource.Drawable.interestHealthwhite;
+                    case "interestGeekwhite":
+                        return Resource.Drawable.interestGeekwhite;
+                    case "interestGamerwhite":
+                        return Resource.Drawable.interestGamerwhite;
+                    case "interestAdrenalinewhite":
+                        return Resource.Drawable.interestAdrenalinewhite;
+                    case "interestPsychologywhite":
+                        return Resource.Drawable.interestPsychologywhite;
+                    case "interestCharitywhite":
+                        return Resource.Drawable.interestCharitywhite;
+                    case "interestStudentwhite":
+                        return Resource.Drawable.interestStudentwhite;
+                    case "interestSciencewhite":
+                        return Resource.Drawable.interestSciencewhite;
+                    case "interestCoffeewhite":
+                        return Resource.Drawable.interestCoffeewhite;
+                    case "interestVinewhite":
+                        return Resource.Drawable.interestVinewhite;
+                    case "interestFoodwhite":
+                        return Resource.Drawable.interestFoodwhite;
+                    case "interestOrganicwhite":
+                        return Resource.Drawable.interestOrganicwhite;
+                    case "interestTwinswhite":
+                        return Resource.Drawable.interestTwinswhite;
+                    case "interestSinglewhite":
+                        return Resource.Drawable.interestSinglewhite;
+                    case "interestSpecialwhite":
+                        return Resource.Drawable.interestSpecialwhite;
+                    case "interestStepparentwhite":
+                        return Resource.Drawable.interestStepparentwhite;
+                    case "interestAdoptivewhite":
+                        return Resource.Drawable.interestAdoptivewhite;
+                    case "interestTvshowwhite":
+                        return Resource.Drawable.interestTvshowwhite;
+                    case "interestShoppingwhite":
+                        return Resource.Drawable.interestShoppingwhite;
+                }
+            }
+           
+            return Resource.Drawable.interestAdoptiveblack;
+        }
+    }
+}
