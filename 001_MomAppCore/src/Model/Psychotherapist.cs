@@ -32,7 +32,7 @@ namespace MomApp.Core.Model
 
         private void OpenProfile()
         {
-            if (Name == "Иван Петрович Сидоров")
+            if (Name == "Иван Петрович Смирнов")
             {
                 _navigationService.Navigate<PsychotherapistProfileAlexeyViewModel>();
             }

@@ -17,7 +17,11 @@ namespace MomApp.Core.Services
     {
         Debug,
         Info,
-        Error
+        Error,
+        WebRequest,
+        Navigation,
+        Auth,
+        Default
     }
 
     public class Logger : ILogger

@@ -27,17 +27,14 @@ namespace MomApp.Core.ViewModels
             FacebookManager = facebookManager;
             FacebookManager.LoginSucceeded += OnLoginSucceeded;
 
-            if (platform.OS == EOS.iOS)
-            {
-                VkManager = vkManager;
-                OkManager = okManager;
-                GoogleManager = googleManager;
-                FakeSocialManager = fakeSocialManager;
-                VkManager.LoginSucceeded += OnLoginSucceeded;
-                GoogleManager.LoginSucceeded += OnLoginSucceeded;
-                OkManager.LoginSucceeded += OnLoginSucceeded;
-                FakeSocialManager.LoginSucceeded += OnLoginSucceeded;
-            }
+            VkManager = vkManager;
+            OkManager = okManager;
+            GoogleManager = googleManager;
+            FakeSocialManager = fakeSocialManager;
+            VkManager.LoginSucceeded += OnLoginSucceeded;
+            GoogleManager.LoginSucceeded += OnLoginSucceeded;
+            OkManager.LoginSucceeded += OnLoginSucceeded;
+            FakeSocialManager.LoginSucceeded += OnLoginSucceeded;
         }
 
         public ISocialManager FacebookManager { get; }

@@ -156,7 +156,7 @@ namespace MomApp.Core.ViewModels
 
         private void ShowTutorialIfNeeded()
         {
-            if (_userSettings.IsFirstMatch && _platform.OS == EOS.iOS)
+            if (_userSettings.IsFirstMatch && _platform.OS == OS.Ios)
             {
                 _navigationService.Navigate<TutorialViewModel, TutorialType>(TutorialType.Chats);
             }

@@ -11,6 +11,7 @@ using MomApp.Core.Services;
 using MomApp.Core.Services.UserSettings;
 using MomApp.Core.Model.DataManager;
 using MomApp.Core.Model;
+using MomApp.Core.Model.Social;
 
 namespace MomApp.Core.ViewModels
 {

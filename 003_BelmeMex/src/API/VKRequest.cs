@@ -13,7 +13,7 @@ namespace BelmeMex.API
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.vk.sdk.api']/class[@name='VKRequest']"
     [global::Android.Runtime.RegisterAttribute("com/vk/sdk/api/VKRequest", DoNotGenerateAcw=true)]
-    public class VKRequest : global::BelmeMex.API.VKObject {
+    public class VKRequest : global::BelmeMex.VKObject {
         static IntPtr attempts_jfieldId;
         // Metadata.xml XPath field reference: path="/api/package[@name='com.vk.sdk.api']/class[@name='VKRequest']/field[@name='attempts']"
         [Register ("attempts")]

@@ -1,6 +1,6 @@
 /*
- * Gives POST console endpoints a helper that reads the whole form-encoded request body, decodes it
- * into a name/value dictionary, and reports whether any named parameter was found.
+ * Gives POST console endpoints a helper that reads the whole form-encoded body of a POST request,
+ * decodes it into a name/value dictionary, and reports whether any named parameter was found.
  */
 using System.Collections.Generic;
 
@@ -21,10 +21,14 @@ namespace MomApp.Core.Services.HttpWebServer
         protected bool TryParsePostRequest(RequestContext context, out Dictionary<string, string> parameters)
         {
             parameters = new Dictionary<string, string>();
+            if (context.ListenerContext.Request.HttpMethod != "POST")
+            {
+                return false;
+            }
 
             // Disposing the reader also closes the request input stream, so the body can be read
             // only once per request.
-            using (var reader = new System.IO.StreamReader(context.ListenerContext.Request.InputStream))
+            using (var reader = new System.IO.StreamReader(context.ListenerContext.Request.InputStream, context.ListenerContext.Request.ContentEncoding))
             {
                 // Values are URL-decoded, and a repeated name yields comma-joined values, so
                 // "a=1&a=2" gives "1,2".

@@ -6,7 +6,7 @@ namespace BelmeMex.API.Methods
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiAudio']"
 	[global::Android.Runtime.Register ("com/vk/sdk/api/methods/VKApiAudio", DoNotGenerateAcw=true)]
-	public class VKApiAudio : global::BelmeMex.API.VKApiBase {
+	public class VKApiAudio : global::BelmeMex.API.Methods.VKApiBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

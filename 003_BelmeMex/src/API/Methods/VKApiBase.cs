@@ -1,8 +1,8 @@
 using System;
 using Android.Runtime;
-using Com.Vk.Sdk.Api;
+using BelmeMex.API;
 using Java.Lang;
-using VKSDK = Com.Vk.Sdk.Api;
+using VKSDK = BelmeMex.API;
 #pragma warning disable 1591
 
 namespace BelmeMex.API.Methods
@@ -87,7 +87,7 @@ namespace BelmeMex.API.Methods
         {
             global::BelmeMex.API.Methods.VKApiBase __this = global::Java.Lang.Object.GetObject<global::BelmeMex.API.Methods.VKApiBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string methodName = JNIEnv.GetString (native_methodName, JniHandleOwnership.DoNotTransfer);
-            global::Com.Vk.Sdk.Api.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
+            global::BelmeMex.API.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PrepareRequest (methodName, methodParameters));
             return __ret;
         }
@@ -106,9 +106,9 @@ namespace BelmeMex.API.Methods
                 __args [1] = new JValue (methodParameters);
                 VKSDK.VKRequest __ret;
                 if (GetType () == ThresholdType)
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
                 return __ret;
             } finally {
                 JNIEnv.DeleteLocalRef (native_methodName);
@@ -128,8 +128,8 @@ namespace BelmeMex.API.Methods
         {
             global::BelmeMex.API.Methods.VKApiBase __this = global::Java.Lang.Object.GetObject<global::BelmeMex.API.Methods.VKApiBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string methodName = JNIEnv.GetString (native_methodName, JniHandleOwnership.DoNotTransfer);
-            global::Com.Vk.Sdk.Api.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
-            global::Com.Vk.Sdk.Api.VKParser responseParser = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKParser> (native_responseParser, JniHandleOwnership.DoNotTransfer);
+            global::BelmeMex.API.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
+            global::BelmeMex.API.VKParser responseParser = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKParser> (native_responseParser, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PrepareRequest (methodName, methodParameters, responseParser));
             return __ret;
         }
@@ -149,9 +149,9 @@ namespace BelmeMex.API.Methods
                 __args [2] = new JValue (responseParser);
                 VKSDK.VKRequest __ret;
                 if (GetType () == ThresholdType)
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_, __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Lcom_vk_sdk_api_VKParser_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Lcom/vk/sdk/api/VKParser;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Lcom/vk/sdk/api/VKParser;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
                 return __ret;
             } finally {
                 JNIEnv.DeleteLocalRef (native_methodName);
@@ -171,7 +171,7 @@ namespace BelmeMex.API.Methods
         {
             global::BelmeMex.API.Methods.VKApiBase __this = global::Java.Lang.Object.GetObject<global::BelmeMex.API.Methods.VKApiBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string methodName = JNIEnv.GetString (native_methodName, JniHandleOwnership.DoNotTransfer);
-            global::Com.Vk.Sdk.Api.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
+            global::BelmeMex.API.VKParameters methodParameters = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKParameters> (native_methodParameters, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.Class modelClass = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_modelClass, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PrepareRequest (methodName, methodParameters, modelClass));
             return __ret;
@@ -192,9 +192,9 @@ namespace BelmeMex.API.Methods
                 __args [2] = new JValue (modelClass);
                 VKSDK.VKRequest __ret;
                 if (GetType () == ThresholdType)
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_prepareRequest_Ljava_lang_String_Lcom_vk_sdk_api_VKParameters_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Ljava/lang/Class;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "prepareRequest", "(Ljava/lang/String;Lcom/vk/sdk/api/VKParameters;Ljava/lang/Class;)Lcom/vk/sdk/api/VKRequest;"), __args), JniHandleOwnership.TransferLocalRef);
                 return __ret;
             } finally {
                 JNIEnv.DeleteLocalRef (native_methodName);

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
-using Com.Vk.Sdk.Api;
-using VKSDK = Com.Vk.Sdk.Api;
+using BelmeMex.API;
+using VKSDK = BelmeMex.API;
 #pragma warning disable 1591
 
 namespace BelmeMex.API.Methods
@@ -105,9 +105,9 @@ namespace BelmeMex.API.Methods
             if (id_force == IntPtr.Zero)
                 id_force = JNIEnv.GetMethodID (class_ref, "force", "()Lcom/vk/sdk/api/VKRequest;");
             if (GetType () == ThresholdType)
-                return global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_force), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallObjectMethod (Handle, id_force), JniHandleOwnership.TransferLocalRef);
             else
-                return global::Java.Lang.Object.GetObject<global::Com.Vk.Sdk.Api.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "force", "()Lcom/vk/sdk/api/VKRequest;")), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::BelmeMex.API.VKRequest> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "force", "()Lcom/vk/sdk/api/VKRequest;")), JniHandleOwnership.TransferLocalRef);
         }
 
     }

@@ -5,7 +5,7 @@ namespace BelmeMex.API.Methods {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.vk.sdk.api.methods']/class[@name='VKApiGroups']"
 	[global::Android.Runtime.Register ("com/vk/sdk/api/methods/VKApiGroups", DoNotGenerateAcw=true)]
-	public class VKApiGroups : global::BelmeMex.API.VKApiBase {
+	public class VKApiGroups : global::BelmeMex.API.Methods.VKApiBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

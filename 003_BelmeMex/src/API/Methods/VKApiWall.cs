@@ -2,7 +2,7 @@ using System;
 
 using Android.Runtime;
 
-using BelmeMex.API.Model;
+using BelmeMex.API.Models;
 
 namespace BelmeMex.API.Methods
 {

@@ -1,0 +1,9 @@
+namespace MomApp.Core.Common
+{
+    public interface IEmailSender
+    {
+        void SendDeleteReason();
+
+        void SendFeedback(string appVersion, string userId);
+    }
+}

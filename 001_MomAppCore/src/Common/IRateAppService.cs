@@ -1,0 +1,9 @@
+namespace MomApp.Core.Common
+{
+    public interface IRateAppService
+    {
+        void ShowRateUsDialog();
+
+        void ShowRateUsDialogIfNeeded();
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace MomApp.Core.Model.DataManager
+{
+    public interface INewsDataManager
+    {
+        Task<List<Post>> GetNews(int currentPage);
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using MomApp.Core.Services.Cache;
+using MomApp.Core.Services.WebServices;
+
+namespace MomApp.Core.Model.DataManager
+{
+    public class NewsFromUsersDataManager : INewsDataManager
+    {
+        private const int LoadPostsCount = 5;
+
+        private readonly INewsService _newsService;
+        private readonly INewsCache _newsCache;
+
+        public NewsFromUsersDataManager(INewsService newsService, INewsCache newsCache)
+        {
+            _newsService = newsService;
+            _newsCache = newsCache;
+        }
+
+        public async Task<List<Post>> GetNews(int currentPage)
+        {
+            // Full pages already loaded come from the cache; it keeps the pages from the first one on, in order.
+            if (currentPage < _newsCache.CachedPageCount)
+            {
+                return _newsCache.GetNews().Skip(currentPage * LoadPostsCount).Take(LoadPostsCount).ToList();
+            }
+
+            var posts = (await _newsService.GetNews(currentPage)).Select(news => new Post(news)).ToList();
+            if (currentPage == _newsCache.CachedPageCount && posts.Count == LoadPostsCount)
+            {
+                _newsCache.Add(posts);
+                _newsCache.CachedPageCount++;
+            }
+
+            return posts;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace MomApp.Core.Model.Social
+{
+    public enum Gender
+    {
+        Male,
+        Female,
+        Unknown
+    }
+}

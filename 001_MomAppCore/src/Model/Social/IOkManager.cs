@@ -1,0 +1,6 @@
+namespace MomApp.Core.Model.Social
+{
+    public interface IOkManager : ISocialManager
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace MomApp.Core.Model
+{
+    public enum TutorialType
+    {
+        Feed,
+        Chats,
+        EmotionalSupport
+    }
+}

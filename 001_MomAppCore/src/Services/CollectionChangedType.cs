@@ -1,0 +1,9 @@
+namespace MomApp.Core.Services
+{
+    public enum CollectionChangedType
+    {
+        Add,
+        Remove,
+        Update
+    }
+}

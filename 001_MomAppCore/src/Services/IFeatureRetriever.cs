@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace MomApp.Core.Services
+{
+    public interface IFeatureRetriever
+    {
+        Task Retrieve();
+    }
+}

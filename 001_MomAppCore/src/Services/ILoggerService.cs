@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services
+{
+    public interface ILoggerService
+    {
+        void SendMessage(string message);
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace MomApp.Core.Services
+{
+    public interface INetworkChecker
+    {
+        bool NetworkIsAvailable { get; }
+
+        event Action<NetworkState> NetworkStatusChanged;
+    }
+}

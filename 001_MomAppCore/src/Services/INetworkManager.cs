@@ -1,0 +1,9 @@
+namespace MomApp.Core.Services
+{
+    public interface INetworkManager
+    {
+        void Subscribe();
+
+        void Unsubscribe();
+    }
+}

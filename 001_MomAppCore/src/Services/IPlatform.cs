@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services
+{
+    public interface IPlatform
+    {
+        OS OS { get; }
+    }
+}

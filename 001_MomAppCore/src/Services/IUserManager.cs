@@ -1,0 +1,9 @@
+namespace MomApp.Core.Services
+{
+    public interface IUserManager
+    {
+        void DeleteAccount();
+
+        void Logout();
+    }
+}

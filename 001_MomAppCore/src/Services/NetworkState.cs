@@ -1,0 +1,10 @@
+namespace MomApp.Core.Services
+{
+    public enum NetworkState
+    {
+        Unknown,
+        Disconnected,
+        ConnectedWifi,
+        ConnectedData
+    }
+}

@@ -1,0 +1,8 @@
+namespace MomApp.Core.Services
+{
+    public enum OS
+    {
+        Android,
+        Ios
+    }
+}

@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services.WebServices.DataContract
+{
+    public class ErrorResponse
+    {
+        public string Message { get; set; }
+    }
+}

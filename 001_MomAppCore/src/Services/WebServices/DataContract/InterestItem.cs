@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services.WebServices.DataContract
+{
+    public class InterestItem
+    {
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services.WebServices.DataContract
+{
+    public class LikeMomResponse
+    {
+        public bool IsMatch { get; set; }
+    }
+}

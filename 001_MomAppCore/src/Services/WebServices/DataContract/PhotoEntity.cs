@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services.WebServices.DataContract
+{
+    public class PhotoEntity
+    {
+        public string Url { get; set; }
+    }
+}

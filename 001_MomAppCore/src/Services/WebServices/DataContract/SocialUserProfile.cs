@@ -1,0 +1,7 @@
+namespace MomApp.Core.Services.WebServices.DataContract
+{
+    public class SocialUserProfile
+    {
+        public string FirstName { get; set; }
+    }
+}

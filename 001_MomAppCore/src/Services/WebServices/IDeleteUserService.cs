@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace MomApp.Core.Services.WebServices
+{
+    public interface IDeleteUserService
+    {
+        Task DeleteUser();
+    }
+}

@@ -1,0 +1,9 @@
+using MomApp.Core.Services;
+
+namespace MomApp.Droid.Services
+{
+    public class AndroidPlatform : IPlatform
+    {
+        public OS OS => OS.Android;
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * The exception that the Task-returning additions (VKRequest.ExecuteAsync, VKSdk.OnActivityResultAsync)
+ * fault with when the SDK reports a VKError; the error itself is kept in VKError.
+ */
+using System;
+
+namespace BelmeMex.API
+{
+	public class VKException : Exception
+	{
+		public VKException (VKError error) : base (error?.ErrorMessage)
+		{
+			VKError = error;
+		}
+
+		public VKError VKError { get; }
+	}
+}

@@ -1,0 +1,29 @@
+// Stands in for MvvmCross's IMvxIoCProvider (package MvvmCross, not served here): only the
+// members the MomApp code calls.
+using System;
+
+namespace MvvmCross.IoC
+{
+    public interface IMvxIoCProvider
+    {
+        bool CanResolve(Type type);
+
+        T Resolve<T>() where T : class;
+
+        object Resolve(Type type);
+
+        T GetSingleton<T>() where T : class;
+
+        T IoCConstruct<T>() where T : class;
+
+        object IoCConstruct(Type type);
+
+        void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom;
+
+        void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class;
+
+        void RegisterSingleton<TInterface>(Func<TInterface> theConstructor) where TInterface : class;
+
+        void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
+    }
+}

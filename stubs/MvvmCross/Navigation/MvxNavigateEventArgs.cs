@@ -1,0 +1,21 @@
+// Stands in for MvvmCross's navigation event arguments (package MvvmCross, not served here).
+using System;
+using MvvmCross.ViewModels;
+
+namespace MvvmCross.Navigation.EventArguments
+{
+    public interface IMvxNavigateEventArgs
+    {
+        IMvxViewModel ViewModel { get; }
+    }
+
+    public class MvxNavigateEventArgs : EventArgs, IMvxNavigateEventArgs
+    {
+        public MvxNavigateEventArgs(IMvxViewModel viewModel)
+        {
+            ViewModel = viewModel;
+        }
+
+        public IMvxViewModel ViewModel { get; }
+    }
+}

@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using MomApp.Core.Model;
+using MomApp.Core.Model.DataManager;
+using MomApp.Core.Model.Social;
+using MomApp.Core.Services.UserSettings;
+using MomApp.Core.Services.WebRequest;
+using MomApp.Core.Services.WebRequest.Exceptions;
+using MomApp.Core.Services.WebServices;
+using MomApp.Core.Services.WebServices.DataContract;
+using MomApp.Core.ViewModels;
+using Xunit;
+
+namespace MomApp.Core.Tests
+{
+    // The services and data managers App registers, against the back end (stubs/Backend).
+    public class DataManagerTests
+    {
+        private const string Anna = "10000000-0000-0000-0000-000000000001"; // likes back
+        private const string Olga = "10000000-0000-0000-0000-000000000002"; // likes back, 28
+        private const string Dmitry = "10000000-0000-0000-0000-000000000013"; // a man, likes back
+        private const string BotAnna = "30000000-0000-0000-0000-000000000000";
+
+        private readonly IUserSettings _settings;
+
+        public DataManagerTests()
+        {
+            TestApp.Start();
+            _settings = TestApp.Resolve<IUserSettings>();
+        }
+
+        private static T Get<T>() where T : class => TestApp.Resolve<T>();
+
+        [Fact]
+        public async Task TestLogin_StoresTokenAndLoadsOwnProfile()
+        {
+            await TestApp.LogInAs(Anna);
+
+            Assert.Equal(Anna, _settings.UserId);
+            Assert.True(_settings.TestUserIsLogin);
+            Assert.NotEmpty(_settings.InternalToken);
+            Assert.True(_settings.TokenExpires > DateTime.Now);
+
+            await Get<IProfileManager>().LoadProfile();
+            var profile = await Get<IProfileManager>().GetProfile();
+            Assert.Equal("Анна Смирнова", profile.Name);
+            Assert.Equal(new[] { "Петя", "Маша" }, profile.Children.Select(c => c.Name));
+            Assert.Equal("Анна Смирнова", _settings.Profile.Name);
+        }
+
+        [Fact]
+        public async Task ProviderLogin_RegistersAnUnknownUserOnce_AndFailsOnABadToken()
+        {
+            var auth = Get<IInternalAuthDataManager>();
+            var externalToken = "ok:" + Guid.NewGuid().ToString("N");
+
+            Assert.True(await auth.ObtainInternalTokenAsync("ok", externalToken));
+            var userId = _settings.UserId;
+            Assert.True(_settings.IsNewUser && _settings.IsNeedCreateProfile && _settings.IsNeedAddChildren && _settings.IsNeedAddInterests);
+            Assert.False(_settings.TestUserIsLogin);
+
+            await Get<IProfileManager>().UpdateBriefProfile("Вера", string.Empty, Gender.Female);
+            Assert.True(await auth.ObtainInternalTokenAsync("ok", externalToken));
+            Assert.Equal(userId, _settings.UserId);
+            Assert.False(_settings.IsNeedCreateProfile);
+
+            var token = _settings.InternalToken;
+            Assert.False(await auth.ObtainInternalTokenAsync("ok", "not-a-token"));
+            Assert.Equal(token, _settings.InternalToken);
+        }
+
+        [Fact]
+        public async Task Profile_BriefProfileAndBiography_AreSavedAndReadBack()
+        {
+            await TestApp.LogInNewUser();
+            var profileManager = Get<IProfileManager>();
+
+            await profileManager.UpdateBriefProfile("Мария", string.Empty, Gender.Female);
+            await Get<IProfileService>().UpsertBiography("Люблю \"кофе\" и прогулки");
+            await profileManager.LoadProfile();
+
+            var profile = await profileManager.GetProfile();
+            Assert.Equal("Мария", profile.Name);
+            Assert.Equal("1", profile.Sex);
+            Assert.Equal("Люблю \"кофе\" и прогулки", profile.Bio);
+        }
+
+        [Fact]
+        public async Task Profile_AvatarAndPhotos_AreUploadedAndDeleted()
+        {
+            await TestApp.LogInNewUser();
+            var profileService = Get<IProfileService>();
+            var jpeg = new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3 };
+
+            var avatar = await Get<IProfileManager>().LoadAvatar(jpeg, "avatar", "avatar.jpg");
+            await profileService.UploadPhoto(jpeg, "photo", "1.jpg");
+            var photos = await profileService.UploadPhoto(jpeg, "photo", "2.jpg");
+
+            Assert.StartsWith("https://webapi.example/photos/", avatar);
+            Assert.Equal(2, photos.Count);
+            Assert.Equal(avatar, (await profileService.GetProfile()).ImageUrl);
+
+            await profileService.DeletePhoto(photos[0].Url);
+            Assert.Equal(new[] { photos[1].Url }, (await profileService.GetProfile()).PhotoUrls);
+
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => profileService.DeletePhoto(photos[0].Url));
+            Assert.Equal(HttpStatusCode.NotFound, error.StatusCode);
+            Assert.Equal("Photo not found", error.Response.Message);
+        }
+
+        [Fact]
+        public async Task Children_AreSavedAndReadBack()
+        {
+            await TestApp.LogInNewUser();
+            var childrenDataManager = Get<IChildrenDataManager>();
+
+            await childrenDataManager.UpsertChildren(new List<Child>
+            {
+                new Child { Name = "Петя", BirthDay = new DateTime(2020, 3, 5), Gender = Gender.Male },
+                new Child { Name = "Маша", BirthDay = new DateTime(2023, 7, 14), Gender = Gender.Female }
+            });
+
+            var children = await childrenDataManager.GetChildren();
+            Assert.Equal(new[] { "Петя 2020-03-05 Male", "Маша 2023-07-14 Female" },
+                children.Select(c => $"{c.Name} {c.BirthDay:yyyy-MM-dd} {c.Gender}"));
+        }
+
+        [Fact]
+        public async Task Interests_AreSavedAndReadBack_AndMappedToTheirNumbers()
+        {
+            await TestApp.LogInNewUser();
+            var interestsDataManager = Get<IInterestsDataManager>();
+
+            await interestsDataManager.UpsertInterests(new List<int> { 3, 12, 41 });
+            Assert.Equal(new[] { 3, 12, 41 }, (await interestsDataManager.GetInterests()).OrderBy(id => id));
+
+            var anna = await Get<IFeedDataManager>().GetMomsProfile(Anna);
+            Assert.Equal(new[] { 1, 2, 15, 31 }, anna.Interests.Select(i => interestsDataManager.GetIdFromGuid(i.Id)));
+            Assert.Equal(0, interestsDataManager.GetIdFromGuid("not a guid"));
+        }
+
+        [Fact]
+        public async Task NotificationSettings_AreSavedAndReadBack()
+        {
+            await TestApp.LogInNewUser();
+            var notificationDataManager = Get<INotificationDataManager>();
+
+            await notificationDataManager.SetSettings(new NotificationSettings { ShowMatches = false, ShowMessages = true });
+
+            var settings = await notificationDataManager.GetSettings();
+            Assert.False(settings.ShowMatches);
+            Assert.True(settings.ShowMessages);
+        }
+
+        [Fact]
+        public async Task Feed_FollowsTheFilterSettings_AndHandsOutCachedMomsFirst()
+        {
+            await TestApp.LogInNewUser();
+            var feed = Get<IFeedDataManager>();
+            var location = TestApp.Device.GetUserLocation();
+
+            var moms = await feed.GetMoms(location);
+            Assert.Contains(moms, m => m.ServerId == Olga);
+            Assert.DoesNotContain(moms, m => m.ServerId == Dmitry);
+
+            _settings.ShowMen = true;
+            _settings.MinAge = 30;
+            _settings.MaxAge = 40;
+            moms = await feed.GetMoms(location);
+            Assert.Contains(moms, m => m.ServerId == Dmitry);
+            Assert.DoesNotContain(moms, m => m.ServerId == Olga);
+
+            feed.CacheMoms(moms.Take(2).ToList());
+            Assert.Equal(moms.Take(2).Select(m => m.ServerId), (await feed.GetMoms(location)).Select(m => m.ServerId));
+
+            await feed.DislikeMom(Dmitry);
+            Assert.DoesNotContain(await feed.GetMoms(location), m => m.ServerId == Dmitry);
+        }
+
+        [Fact]
+        public async Task Like_OfAMomWhoLikesBack_MakesAChat_AndTheCacheServesUntilReloaded()
+        {
+            await TestApp.LogInNewUser();
+            var feed = Get<IFeedDataManager>();
+            var chats = Get<IChatsDataManager>();
+
+            await feed.LikeMom(Anna);
+            Assert.Equal(new[] { Anna }, (await chats.GetChats(true)).Select(c => c.UserId));
+
+            await feed.LikeMom(Olga);
+            Assert.Single(await chats.GetChats(false));
+            Assert.Equal(new[] { Olga, Anna }, (await chats.GetChats(true)).Select(c => c.UserId).OrderByDescending(id => id));
+        }
+
+        [Fact]
+        public async Task BotChat_IsCreatedOnce()
+        {
+            await TestApp.LogInNewUser();
+            var chats = Get<IChatsDataManager>();
+
+            var chat = await chats.CreateBotChat(BotAnna);
+            Assert.Equal(BotAnna, chat.User.Id);
+            Assert.Equal(chat.Id, (await chats.CreateBotChat(BotAnna)).Id);
+            Assert.Equal(new[] { BotAnna }, (await chats.GetChats(true)).Select(c => c.UserId));
+        }
+
+        [Fact]
+        public async Task News_ComeInPagesOfFive_AndLoadedPagesComeFromTheCache()
+        {
+            await TestApp.LogInNewUser();
+            var news = Get<INewsDataManager>();
+
+            var first = await news.GetNews(0);
+            var second = await news.GetNews(1);
+            Assert.Equal(5, first.Count);
+            Assert.Equal(5, second.Count);
+            Assert.Empty(first.Select(p => p.Text).Intersect(second.Select(p => p.Text)));
+            Assert.Same(first[0], (await Get<INewsDataManager>().GetNews(0))[0]);
+        }
+
+        [Fact]
+        public async Task BanAndDeleteChat_HideTheChats()
+        {
+            await TestApp.LogInNewUser();
+            var feed = Get<IFeedDataManager>();
+            var chats = Get<IChatsDataManager>();
+            var ban = Get<IBanDataManager>();
+            await feed.LikeMom(Anna);
+            await feed.LikeMom(Olga);
+
+            await ban.Ban(Anna, "Спам и реклама");
+            var left = await chats.GetChats(true);
+            Assert.Equal(new[] { Olga }, left.Select(c => c.UserId));
+
+            await ban.DeleteChat(left[0].Id);
+            Assert.Empty(await chats.GetChats(true));
+        }
+
+        [Fact]
+        public async Task Unauthorized_RefreshesTheTokenThroughTheSocialManager_AndRepeatsTheCall()
+        {
+            var userId = await TestApp.LogInNewUser();
+            _settings.InternalToken = "expired";
+
+            await Get<IProfileManager>().LoadProfile();
+
+            Assert.NotNull(_settings.Profile);
+            Assert.NotEqual("expired", _settings.InternalToken);
+            Assert.Equal(userId, _settings.UserId);
+        }
+
+        [Fact]
+        public async Task Unauthorized_WhenTheRefreshFails_LogsOut()
+        {
+            await TestApp.LogInNewUser();
+            _settings.InternalToken = "expired";
+            TestApp.Social["vk"].Logout();
+
+            await Record.ExceptionAsync(() => Get<IChildrenDataManager>().GetChildren());
+
+            Assert.Empty(_settings.InternalToken);
+            Assert.Empty(_settings.UserId);
+            Assert.NotNull(TestApp.Presenter.Last<LoginViewModel>());
+        }
+    }
+}

@@ -1,0 +1,248 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using MomApp.Core.Model;
+using MomApp.Core.Model.DataManager;
+using MomApp.Core.Services;
+using MomApp.Core.Services.HttpWebServer;
+using MomApp.Core.Services.UserSettings;
+using MomApp.Core.Services.WebServices;
+using MomApp.Core.ViewModels;
+using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
+using Xunit;
+
+namespace MomApp.Core.Tests
+{
+    // The view models the core navigates to, built by the navigation service of a started App,
+    // against the back end (stubs/Backend).
+    public class ViewModelTests
+    {
+        private const string Anna = "10000000-0000-0000-0000-000000000001"; // likes back
+
+        private readonly IMvxNavigationService _navigation;
+
+        public ViewModelTests()
+        {
+            TestApp.Start();
+            _navigation = TestApp.Resolve<IMvxNavigationService>();
+        }
+
+        private static TestPresenter Presenter => TestApp.Presenter;
+
+        private async Task<T> Open<T>() where T : class, IMvxViewModel
+        {
+            await _navigation.Navigate<T>();
+            return Presenter.Last<T>();
+        }
+
+        private static async Task Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+
+            Assert.True(condition());
+        }
+
+        [Fact]
+        public async Task SplashOnAndroid_InitsEveryEnabledSignIn_AndOpensLoginWhenNoneIsSignedIn()
+        {
+            await TestApp.Resolve<IMvxAppStart>().StartAsync();
+            try
+            {
+                Presenter.Last<SplashViewModel>().ViewAppeared();
+
+                await Until(() => Presenter.Last<LoginViewModel>() != null);
+                Assert.DoesNotContain(Presenter.Shown, vm => vm is GeoViewModel);
+            }
+            finally
+            {
+                TestApp.Resolve<IHttpWebServer>().Stop();
+            }
+        }
+
+        [Fact]
+        public async Task Logout_OpensLogin_WhoseTestLoginMovesTheWizardOn()
+        {
+            await TestApp.LogInNewUser();
+            TestApp.Resolve<IUserManager>().Logout();
+            await Until(() => Presenter.Last<LoginViewModel>() != null);
+
+            var login = Presenter.Last<LoginViewModel>();
+            Assert.False(login.FacebookLoginCommand.CanExecute(null));
+            Assert.True(login.VkLoginCommand.CanExecute(null));
+            login.TestUserId = Anna;
+            await ((MvvmCross.Commands.MvxAsyncCommand)login.TestLoginCommand).ExecuteAsync();
+
+            await Until(() => Presenter.Closed.Contains(login));
+            Assert.Single(Presenter.Shown.OfType<GeoViewModel>());
+            Assert.Equal(Anna, TestApp.Resolve<IUserSettings>().UserId);
+            Assert.Same(TestApp.Social["fake"], TestApp.Resolve<Model.Social.ISocialManager>());
+            Assert.Equal("Анна Смирнова", TestApp.Resolve<IUserSettings>().Profile.Name);
+        }
+
+        [Fact]
+        public async Task Interests_PicksAreSavedAndShownAgain_UpToFive_AndDoneMovesTheWizardOn()
+        {
+            await TestApp.LogInNewUser();
+            var settings = TestApp.Resolve<IUserSettings>();
+            Assert.True(settings.IsNeedAddInterests);
+
+            var interests = await Open<InterestsViewModel>();
+            Assert.Equal(41, interests.Interests.Count);
+            Assert.DoesNotContain(interests.Interests, i => i.IsChecked);
+            var limitReached = 0;
+            interests.InterestsLimitReached += () => limitReached++;
+            foreach (var id in new[] { 3, 12, 16, 22, 31, 40 })
+            {
+                interests.Interests[id - 1].SelectUnselectCommandCommand.Execute(null);
+            }
+
+            Assert.Equal(1, limitReached);
+            Assert.False(interests.Interests[39].IsChecked);
+            await ((MvvmCross.Commands.MvxAsyncCommand)interests.DoneCommand).ExecuteAsync();
+
+            Assert.Contains(interests, Presenter.Closed);
+            Assert.False(settings.IsNeedAddInterests);
+            var reloaded = await Open<InterestsViewModel>();
+            Assert.Equal(new[] { 3, 12, 16, 22, 31 }, reloaded.Interests.Where(i => i.IsChecked).Select(i => i.Id));
+            Assert.Equal("Фитнес", reloaded.Interests[11].Name);
+        }
+
+        [Fact]
+        public async Task MutualLike_OpensMatch_WhichMarksItReadAndOpensTheChat()
+        {
+            await TestApp.LogInNewUser();
+            var chatService = TestApp.Resolve<IChatService>();
+            await chatService.InitAndStart();
+            try
+            {
+                await TestApp.Resolve<IFeedDataManager>().LikeMom(Anna);
+                await Until(() => Presenter.Last<MatchViewModel>() != null);
+
+                var match = Presenter.Last<MatchViewModel>();
+                Assert.Equal("Анна", match.UserName);
+                await ((MvvmCross.Commands.MvxAsyncCommand)match.OpenChatCommand).ExecuteAsync();
+
+                Assert.Contains(match, Presenter.Closed);
+                Assert.Equal("Анна", Presenter.Last<ChatViewModel>().Title);
+                var chat = (await TestApp.Resolve<IChatsService>().GetAllChats()).Single(c => c.User.Id == Anna);
+                Assert.True(chat.MatchNotificationHasRead);
+            }
+            finally
+            {
+                chatService.Stop();
+            }
+        }
+
+        [Fact]
+        public async Task News_ShowsFivePostsAPage_AndTheCachedPagesOnReopen()
+        {
+            await TestApp.LogInNewUser();
+
+            var news = await Open<NewsViewModel>();
+            Assert.Equal(5, news.Posts.Count);
+            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
+            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
+            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
+
+            Assert.Equal(12, news.Posts.Count);
+            Assert.Equal(12, news.Posts.Select(p => p.Text).Distinct().Count());
+            var reopened = await Open<NewsViewModel>();
+            Assert.Equal(news.Posts.Take(10).Select(p => p.Text), reopened.Posts.Select(p => p.Text));
+        }
+
+        [Fact]
+        public async Task EachPsychotherapistCard_OpensItsProfile_WhoseChatIsWithItsBot()
+        {
+            await TestApp.LogInNewUser();
+            var list = await Open<PsychotherapistsViewModel>();
+
+            var expected = new[]
+            {
+                (typeof(PsychotherapistProfileViewModel), "30000000-0000-0000-0000-000000000000"),
+                (typeof(PsychotherapistProfileAlexeyViewModel), "40000000-0000-0000-0000-000000000000")
+            };
+            for (var card = 0; card < 2; card++)
+            {
+                var psychotherapist = list.PsychotherapistsList[card];
+                psychotherapist.GoToSettingsCommand.Execute(null);
+                await Until(() => Presenter.Shown.Last() is BasePsychotherapistProfileViewModel);
+                var profile = Presenter.Shown.Last();
+                Assert.Equal(expected[card].Item1, profile.GetType());
+
+                await ((MvvmCross.Commands.MvxAsyncCommand)((BasePsychotherapistProfileViewModel)profile).OpenChatCommand).ExecuteAsync();
+                Assert.Equal(psychotherapist.Name, Presenter.Last<ChatViewModel>().Title);
+                var chats = await TestApp.Resolve<IChatsService>().GetAllChats();
+                Assert.Equal(psychotherapist.Name, chats.Single(c => c.User.Id == expected[card].Item2).User.FirstName);
+            }
+        }
+
+        [Fact]
+        public async Task Main_ShowsFeedChatsAndEmotionalSupportTabs()
+        {
+            await TestApp.LogInNewUser();
+            var main = await Open<MainViewModel>();
+
+            await ((MvvmCross.Commands.MvxAsyncCommand)main.ShowInitialViewModelsCommand).ExecuteAsync();
+
+            Assert.NotNull(Presenter.Last<FeedViewModel>());
+            Assert.NotNull(Presenter.Last<ChatsViewModel>());
+            Assert.NotNull(Presenter.Last<EmotionalSupportViewModel>());
+        }
+
+        [Fact]
+        public async Task FeedCard_OpensTheProfile_WhosePhotoOpensFullScreen_AndInviteOpensInvite()
+        {
+            await TestApp.LogInNewUser();
+            var feed = await Open<FeedViewModel>();
+            feed.ViewAppeared();
+            try
+            {
+                await Until(() => feed.Moms?.Count > 0);
+                Assert.Equal(feed.Moms.Count, feed.Moms.Distinct().Count());
+
+                var mom = feed.Moms.First(m => m.ServerId == Anna);
+                mom.OpenProfileCommand.Execute(null);
+                await Until(() => Presenter.Last<UserProfileViewModel>() != null);
+                var profile = Presenter.Last<UserProfileViewModel>();
+                Assert.Equal(mom.User.Name, profile.UserFullName);
+
+                var photo = profile.Photos.First();
+                Assert.False(photo.DeletePhotoCommand.CanExecute(null));
+                photo.OpenPhotoCommand.Execute(null);
+                await Until(() => Presenter.Last<EditPhotoViewModel>() != null);
+                Assert.Equal(photo.Photo, Presenter.Last<EditPhotoViewModel>().Photo);
+
+                feed.InviteCommand.Execute(null);
+                await Until(() => Presenter.Last<InviteViewModel>() != null);
+                Assert.Contains("Event InviteSent Source=Feed", TestApp.Device.Calls);
+            }
+            finally
+            {
+                TestApp.Resolve<IChatService>().Stop();
+            }
+        }
+
+        [Fact]
+        public async Task NoInternet_OpensAfterASecondOffline_ReopensWhileOffline_AndClosesWhenBack()
+        {
+            TestApp.Resolve<INetworkManager>().Subscribe();
+            TestApp.Device.NetworkIsAvailable = false;
+            TestApp.Device.SetNetwork(NetworkState.Disconnected);
+
+            await Until(() => Presenter.Last<NoInternetViewModel>() != null);
+            var first = Presenter.Last<NoInternetViewModel>();
+            await _navigation.Close(first);
+            await Until(() => Presenter.Last<NoInternetViewModel>() != first);
+
+            var second = Presenter.Last<NoInternetViewModel>();
+            TestApp.Device.NetworkIsAvailable = true;
+            TestApp.Device.SetNetwork(NetworkState.ConnectedWifi);
+            await Until(() => Presenter.Closed.Contains(second));
+            Assert.Equal(2, Presenter.Shown.OfType<NoInternetViewModel>().Count());
+        }
+    }
+}
