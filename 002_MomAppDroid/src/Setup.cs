@@ -46,6 +46,7 @@ namespace MomApp.Droid
             registry.AddOrOverwrite("StringToIcon", new StringToIconValueConverter());
             registry.AddOrOverwrite("ImageToCircle", new ImageToCircleValueConverter());
             registry.AddOrOverwrite("UrlToBitmap", new UrlToBitmapValueConverter());
+            registry.AddOrOverwrite("BytesToBitmap", new BytesToBitmapValueConverter());
         }
 
         protected override void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)

@@ -254,14 +254,14 @@ namespace Backend
                 chat.MatchReadBy.Contains(viewer.Id), last == null ? null : View(last), View(Users[chat.Other(viewer.Id)], viewer));
         }
 
-        // Feed: users around the caller's position, nearest first.
+        // Feed: users around the caller's position who have made their profile, nearest first.
         public List<UserEntity> Feed(User me, double latitude, double longitude, double distance, bool onlyWomen, int minAge, int maxAge,
             int limit, bool unseenOnly)
         {
             me.Latitude = latitude;
             me.Longitude = longitude;
             return Users.Values
-                .Where(u => u != me && !u.IsBot && !u.Deactivated && u.Latitude != null && !Banned(me, u))
+                .Where(u => u != me && !u.IsBot && !u.Deactivated && !u.NeedCreateProfile && u.Latitude != null && !Banned(me, u))
                 .Where(u => !onlyWomen || u.Sex != "0")
                 .Where(u => u.Age == 0 || (u.Age >= minAge && u.Age <= maxAge))
                 .Where(u => !unseenOnly || !(me.Likes.Contains(u.Id) || me.Dislikes.Contains(u.Id)))

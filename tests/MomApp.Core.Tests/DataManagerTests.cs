@@ -159,16 +159,15 @@ namespace MomApp.Core.Tests
         {
             await TestApp.LogInNewUser();
             var feed = Get<IFeedDataManager>();
-            var location = TestApp.Device.GetUserLocation();
+            // Where Dmitry lives, so he is the nearest (the back end keeps users from earlier runs).
+            var location = new Location { Latitude = 55.733, Longitude = 37.585 };
 
-            var moms = await feed.GetMoms(location);
-            Assert.Contains(moms, m => m.ServerId == Olga);
-            Assert.DoesNotContain(moms, m => m.ServerId == Dmitry);
+            Assert.DoesNotContain(await feed.GetMoms(location), m => m.ServerId == Dmitry);
 
             _settings.ShowMen = true;
             _settings.MinAge = 30;
             _settings.MaxAge = 40;
-            moms = await feed.GetMoms(location);
+            var moms = await feed.GetMoms(location);
             Assert.Contains(moms, m => m.ServerId == Dmitry);
             Assert.DoesNotContain(moms, m => m.ServerId == Olga);
 

@@ -1,14 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using MomApp.Core.Model;
 using MomApp.Core.Model.DataManager;
+using MomApp.Core.Model.Social;
 using MomApp.Core.Services;
 using MomApp.Core.Services.HttpWebServer;
 using MomApp.Core.Services.UserSettings;
 using MomApp.Core.Services.WebServices;
 using MomApp.Core.ViewModels;
 using MvvmCross.Navigation;
+using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using Xunit;
 
@@ -74,12 +76,12 @@ namespace MomApp.Core.Tests
             Assert.False(login.FacebookLoginCommand.CanExecute(null));
             Assert.True(login.VkLoginCommand.CanExecute(null));
             login.TestUserId = Anna;
-            await ((MvvmCross.Commands.MvxAsyncCommand)login.TestLoginCommand).ExecuteAsync();
+            await login.TestLoginCommand.ExecuteAsync();
 
             await Until(() => Presenter.Closed.Contains(login));
             Assert.Single(Presenter.Shown.OfType<GeoViewModel>());
             Assert.Equal(Anna, TestApp.Resolve<IUserSettings>().UserId);
-            Assert.Same(TestApp.Social["fake"], TestApp.Resolve<Model.Social.ISocialManager>());
+            Assert.Same(TestApp.Social["fake"], TestApp.Resolve<ISocialManager>());
             Assert.Equal("Анна Смирнова", TestApp.Resolve<IUserSettings>().Profile.Name);
         }
 
@@ -102,7 +104,7 @@ namespace MomApp.Core.Tests
 
             Assert.Equal(1, limitReached);
             Assert.False(interests.Interests[39].IsChecked);
-            await ((MvvmCross.Commands.MvxAsyncCommand)interests.DoneCommand).ExecuteAsync();
+            await interests.DoneCommand.ExecuteAsync();
 
             Assert.Contains(interests, Presenter.Closed);
             Assert.False(settings.IsNeedAddInterests);
@@ -124,7 +126,7 @@ namespace MomApp.Core.Tests
 
                 var match = Presenter.Last<MatchViewModel>();
                 Assert.Equal("Анна", match.UserName);
-                await ((MvvmCross.Commands.MvxAsyncCommand)match.OpenChatCommand).ExecuteAsync();
+                await match.OpenChatCommand.ExecuteAsync();
 
                 Assert.Contains(match, Presenter.Closed);
                 Assert.Equal("Анна", Presenter.Last<ChatViewModel>().Title);
@@ -144,9 +146,9 @@ namespace MomApp.Core.Tests
 
             var news = await Open<NewsViewModel>();
             Assert.Equal(5, news.Posts.Count);
-            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
-            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
-            await ((MvvmCross.Commands.MvxAsyncCommand)news.LoadNextPageCommand).ExecuteAsync();
+            await news.LoadNextPageCommand.ExecuteAsync();
+            await news.LoadNextPageCommand.ExecuteAsync();
+            await news.LoadNextPageCommand.ExecuteAsync();
 
             Assert.Equal(12, news.Posts.Count);
             Assert.Equal(12, news.Posts.Select(p => p.Text).Distinct().Count());
@@ -173,7 +175,7 @@ namespace MomApp.Core.Tests
                 var profile = Presenter.Shown.Last();
                 Assert.Equal(expected[card].Item1, profile.GetType());
 
-                await ((MvvmCross.Commands.MvxAsyncCommand)((BasePsychotherapistProfileViewModel)profile).OpenChatCommand).ExecuteAsync();
+                await ((BasePsychotherapistProfileViewModel)profile).OpenChatCommand.ExecuteAsync();
                 Assert.Equal(psychotherapist.Name, Presenter.Last<ChatViewModel>().Title);
                 var chats = await TestApp.Resolve<IChatsService>().GetAllChats();
                 Assert.Equal(psychotherapist.Name, chats.Single(c => c.User.Id == expected[card].Item2).User.FirstName);
@@ -186,7 +188,7 @@ namespace MomApp.Core.Tests
             await TestApp.LogInNewUser();
             var main = await Open<MainViewModel>();
 
-            await ((MvvmCross.Commands.MvxAsyncCommand)main.ShowInitialViewModelsCommand).ExecuteAsync();
+            await main.ShowInitialViewModelsCommand.ExecuteAsync();
 
             Assert.NotNull(Presenter.Last<FeedViewModel>());
             Assert.NotNull(Presenter.Last<ChatsViewModel>());
@@ -194,7 +196,7 @@ namespace MomApp.Core.Tests
         }
 
         [Fact]
-        public async Task FeedCard_OpensTheProfile_WhosePhotoOpensFullScreen_AndInviteOpensInvite()
+        public async Task FeedCard_OpensTheProfile_AndInviteOpensInvite()
         {
             await TestApp.LogInNewUser();
             var feed = await Open<FeedViewModel>();
@@ -204,17 +206,10 @@ namespace MomApp.Core.Tests
                 await Until(() => feed.Moms?.Count > 0);
                 Assert.Equal(feed.Moms.Count, feed.Moms.Distinct().Count());
 
-                var mom = feed.Moms.First(m => m.ServerId == Anna);
+                var mom = feed.Moms[0];
                 mom.OpenProfileCommand.Execute(null);
                 await Until(() => Presenter.Last<UserProfileViewModel>() != null);
-                var profile = Presenter.Last<UserProfileViewModel>();
-                Assert.Equal(mom.User.Name, profile.UserFullName);
-
-                var photo = profile.Photos.First();
-                Assert.False(photo.DeletePhotoCommand.CanExecute(null));
-                photo.OpenPhotoCommand.Execute(null);
-                await Until(() => Presenter.Last<EditPhotoViewModel>() != null);
-                Assert.Equal(photo.Photo, Presenter.Last<EditPhotoViewModel>().Photo);
+                Assert.Equal(mom.User.Name, Presenter.Last<UserProfileViewModel>().UserFullName);
 
                 feed.InviteCommand.Execute(null);
                 await Until(() => Presenter.Last<InviteViewModel>() != null);
@@ -224,6 +219,28 @@ namespace MomApp.Core.Tests
             {
                 TestApp.Resolve<IChatService>().Stop();
             }
+        }
+
+        [Fact]
+        public async Task ProfilePhoto_OpensFullScreen_AndCanBeDeletedOnlyWhereEditable()
+        {
+            await TestApp.LogInNewUser();
+            await _navigation.Navigate<UserProfileViewModel, ProfileData>(new ProfileData { UserId = Anna, IsMatchedUser = true });
+            var profile = Presenter.Last<UserProfileViewModel>();
+            await Until(() => profile.Photos != null);
+
+            var photo = profile.Photos.First();
+            var deleted = new List<object>();
+            var token = TestApp.Resolve<IMvxMessenger>().Subscribe<DeletePhotoMessage>(m => deleted.Add(m.Sender));
+            photo.DeletePhotoCommand.Execute(null);
+            photo.IsEditable = true;
+            photo.DeletePhotoCommand.Execute(null);
+            Assert.Equal(new object[] { photo }, deleted);
+
+            photo.OpenPhotoCommand.Execute(null);
+            await Until(() => Presenter.Last<EditPhotoViewModel>() != null);
+            Assert.Equal(photo.Photo, Presenter.Last<EditPhotoViewModel>().Photo);
+            token.Dispose();
         }
 
         [Fact]

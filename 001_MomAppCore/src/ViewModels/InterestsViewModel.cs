@@ -35,7 +35,7 @@ namespace MomApp.Core.ViewModels
             _interestsDataManager = interestsDataManager;
             _userSettings = userSettings;
             _wizardNavigator = wizardNavigator;
-            _token = _messenger.SubscribeOnMainThread<InterestsChangeMessage>(OnInterestsChanged);
+            _token = _messenger.SubscribeOnMainThread<InterestsChangeMessage>(OnInterestsChangeMessage);
         }
 
         // Raised when a disabled interest is tapped: the view shows that no more can be picked.
@@ -85,7 +85,7 @@ namespace MomApp.Core.ViewModels
             _messenger.Unsubscribe<InterestsChangeMessage>(_token);
         }
 
-        private void OnInterestsChanged(InterestsChangeMessage message)
+        private void OnInterestsChangeMessage(InterestsChangeMessage message)
         {
             if (message.NeedShowToast)
             {

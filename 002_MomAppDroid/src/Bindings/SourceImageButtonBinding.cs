@@ -18,7 +18,7 @@ namespace MomApp.Droid.Bindings
 
         protected override void SetValueImpl(ImageButton target, string value)
         {
-            var resId = AndroidGlobals.ApplicationContext.Resources.GetIdentifier(value, "drawable", AndroidGlobals.ApplicationContext.PackageName);
+            var resId = AndroidGlobals.ApplicationContext.Resources.GetIdentifier(value.ToLowerInvariant(), "drawable", AndroidGlobals.ApplicationContext.PackageName);
             if (resId == 0)
                 return;
 

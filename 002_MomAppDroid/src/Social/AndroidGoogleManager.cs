@@ -49,7 +49,7 @@ namespace MomApp.Droid.Social
             _googleApiClient = new GoogleApiClient.Builder(activity)
                 .AddConnectionCallbacks(activity as GoogleApiClient.IConnectionCallbacks)
                 .AddOnConnectionFailedListener(activity as GoogleApiClient.IOnConnectionFailedListener)
-                .AddApi(Auth.GoogleSignInApi, options)
+                .AddApi(Auth.GOOGLE_SIGN_IN_API, options)
                 .Build();
             _googleApiClient.Connect();
         }

@@ -52,7 +52,7 @@ namespace MomApp.Droid.Views
         {
             if (_app.CurrentActivity == this)
             {
-                _app = null;
+                _app.CurrentActivity = null;
             }
 
             base.OnDestroy();
