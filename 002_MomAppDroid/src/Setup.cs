@@ -31,11 +31,12 @@ namespace MomApp.Droid
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IRateAppService, AndroidRateAppService>();
             Mvx.IoCProvider.RegisterType<IAppInfo, AndroidAppInfo>();
 
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IFacebookManager, AndroidFacebookManager>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IVkManager, AndroidVkManager>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IGoogleManager, AndroidGoogleManager>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IOkManager, AndroidOkManager>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IFakeSocialManager, AndroidFakeSocialManager>();
+            // One set per auth view model: its view sets them up, and the one signed in with serves the session.
+            Mvx.IoCProvider.RegisterType<IFacebookManager, AndroidFacebookManager>();
+            Mvx.IoCProvider.RegisterType<IVkManager, AndroidVkManager>();
+            Mvx.IoCProvider.RegisterType<IGoogleManager, AndroidGoogleManager>();
+            Mvx.IoCProvider.RegisterType<IOkManager, AndroidOkManager>();
+            Mvx.IoCProvider.RegisterType<IFakeSocialManager, AndroidFakeSocialManager>();
 
             base.InitializeFirstChance();
         }

@@ -54,6 +54,13 @@ namespace MomApp.ConsoleHost
             }
 
             cleared.ForEach(m => Lifecycle(m, v => v.ViewDestroy()));
+
+            // What a view shows for the view model's own events (e.g. a toast).
+            foreach (var e in viewModel.GetType().GetEvents().Where(e => e.EventHandlerType == typeof(Action)))
+            {
+                e.AddEventHandler(viewModel, new Action(() => Console.WriteLine($"[view] {viewModel.GetType().Name}.{e.Name}")));
+            }
+
             Lifecycle(viewModel, m => m.ViewCreated(), m => m.ViewAppearing(), m => m.ViewAppeared());
             _changed = true;
             return Task.CompletedTask;

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using MomApp.Core;
 using MomApp.Core.Common;
 using MomApp.Core.Model;
@@ -53,11 +54,12 @@ namespace MomApp.ConsoleHost
 
         public bool GeoPermissionIsGranted() => Granted;
 
+        // As on Android, a permission already granted or refused for good is answered without a prompt.
         public void RequestPermission()
         {
-            if (IsGeoPermissionRequestBanned)
+            if (Granted || IsGeoPermissionRequestBanned)
             {
-                PermissionResultRequested?.Invoke(false);
+                Terminal.Run(() => Task.Run(() => PermissionResultRequested?.Invoke(Granted)));
                 return;
             }
 

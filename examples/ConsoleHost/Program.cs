@@ -126,7 +126,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                         Print(Presenter.Front);
                         break;
                     case "back":
-                        var front = Presenter.Front;
+                        var front = Presenter.Front ?? throw new InvalidOperationException("no view model is shown");
                         Terminal.Run(() => navigation.Close(front));
                         break;
                     case "open":
@@ -340,8 +340,10 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                 text.AppendLine($"  {name}: {items.Count} items");
                 for (var i = 0; i < items.Count; i++)
                 {
+                    var item = Text(items[i], 0);
                     var commands = items[i] == null ? string.Empty : Commands(items[i]);
-                    text.AppendLine($"    [{i}] {Text(items[i], 0)}{(commands.Length > 0 ? " | commands: " + commands : string.Empty)}");
+                    item = item.Length > 200 ? item.Substring(0, 200) + "…" : item;
+                    text.AppendLine($"    [{i}] {item}{(commands.Length > 0 ? " | commands: " + commands : string.Empty)}");
                 }
             }
 
@@ -382,7 +384,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                     return "null";
                 case string text:
                     text = text.Replace("\n", " ");
-                    return text.Length > 70 ? text.Substring(0, 70) + "…" : text;
+                    return text.Length > 50 ? text.Substring(0, 50) + "…" : text;
                 case byte[] bytes:
                     return $"byte[{bytes.Length}]";
                 case IEnumerable list:

@@ -20,7 +20,7 @@ namespace Android.Support.V4.App
     }
 
     [Register("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
-    public class Fragment : Java.Lang.Object
+    public partial class Fragment : Java.Lang.Object
     {
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 

@@ -13,7 +13,7 @@ namespace Android.App
     }
 
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
-    public class Activity : Android.Content.Context
+    public partial class Activity : Android.Content.Context
     {
         public Activity() { }
 
@@ -21,7 +21,7 @@ namespace Android.App
     }
 
     [Register("android/app/Dialog", DoNotGenerateAcw = true)]
-    public class Dialog : Java.Lang.Object, Android.Content.IDialogInterface
+    public partial class Dialog : Java.Lang.Object, Android.Content.IDialogInterface
     {
         protected Dialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.Content
 {
     [Register("android/content/Context", DoNotGenerateAcw = true)]
-    public abstract class Context : Java.Lang.Object
+    public abstract partial class Context : Java.Lang.Object
     {
         protected Context() { }
 
@@ -14,7 +14,7 @@ namespace Android.Content
     }
 
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
-    public class Intent : Java.Lang.Object
+    public partial class Intent : Java.Lang.Object
     {
         public Intent() { }
 
@@ -36,7 +36,7 @@ namespace Android.Content
 namespace Android.Content.Res
 {
     [Register("android/content/res/Resources", DoNotGenerateAcw = true)]
-    public class Resources : Java.Lang.Object
+    public partial class Resources : Java.Lang.Object
     {
         protected Resources(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Graphics
 {
     [Register("android/graphics/Bitmap", DoNotGenerateAcw = true)]
-    public sealed class Bitmap : Java.Lang.Object
+    public sealed partial class Bitmap : Java.Lang.Object
     {
         Bitmap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.Views
 {
     [Register("android/view/View", DoNotGenerateAcw = true)]
-    public class View : Java.Lang.Object
+    public partial class View : Java.Lang.Object
     {
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
@@ -15,7 +15,7 @@ namespace Android.Views
 namespace Android.Webkit
 {
     [Register("android/webkit/WebView", DoNotGenerateAcw = true)]
-    public class WebView : Android.Views.View
+    public partial class WebView : Android.Views.View
     {
         protected WebView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.Widget
 {
     [Register("android/widget/ImageView", DoNotGenerateAcw = true)]
-    public class ImageView : Android.Views.View
+    public partial class ImageView : Android.Views.View
     {
         protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
