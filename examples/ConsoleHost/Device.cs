@@ -40,6 +40,8 @@ namespace MomApp.ConsoleHost
     {
         private const string GrantedKey = "ConsoleHost.LocationGranted";
 
+        private bool _asking;
+
         public event Action<bool> PermissionResultRequested;
 
         public Location Position { get; set; } = new Location { Latitude = 55.7558, Longitude = 37.6173 };
@@ -54,7 +56,8 @@ namespace MomApp.ConsoleHost
 
         public bool GeoPermissionIsGranted() => Granted;
 
-        // As on Android, a permission already granted or refused for good is answered without a prompt.
+        // As on Android, a permission already granted or refused for good is answered without a prompt,
+        // and a request while the prompt is up gets no second prompt.
         public void RequestPermission()
         {
             if (Granted || IsGeoPermissionRequestBanned)
@@ -63,11 +66,22 @@ namespace MomApp.ConsoleHost
                 return;
             }
 
+            if (_asking)
+            {
+                return;
+            }
+
+            _asking = true;
             Terminal.Ask("[permission] Allow MomApp to access this device's location?", new[] { "Allow", "Deny", "Deny, don't ask again" }, i =>
             {
+                _asking = false;
                 Granted = i == 0;
                 IsGeoPermissionRequestBanned = i == 2;
                 PermissionResultRequested?.Invoke(Granted);
+            }, () =>
+            {
+                _asking = false;
+                PermissionResultRequested?.Invoke(false);
             });
         }
 

@@ -71,11 +71,11 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
             ioc.RegisterSingleton<IEmailSender>(new EmailStandIn());
             ioc.RegisterSingleton<IRateAppService>(new RateAppStandIn());
             ioc.RegisterSingleton<IAppInfo>(new AppInfoStandIn());
-            ioc.RegisterSingleton<IFacebookManager>(() => new SignInStandIn("Facebook", ioc.Resolve<IInternalAuthDataManager>()));
-            ioc.RegisterSingleton<IVkManager>(() => new SignInStandIn("Vk", ioc.Resolve<IInternalAuthDataManager>()));
-            ioc.RegisterSingleton<IOkManager>(() => new SignInStandIn("Ok", ioc.Resolve<IInternalAuthDataManager>()));
-            ioc.RegisterSingleton<IGoogleManager>(() => new SignInStandIn("Google", ioc.Resolve<IInternalAuthDataManager>()));
-            ioc.LazyConstructAndRegisterSingleton<IFakeSocialManager, TestLoginStandIn>();
+            ioc.RegisterType<IFacebookManager>(() => new SignInStandIn("Facebook", ioc.Resolve<IInternalAuthDataManager>()));
+            ioc.RegisterType<IVkManager>(() => new SignInStandIn("Vk", ioc.Resolve<IInternalAuthDataManager>()));
+            ioc.RegisterType<IOkManager>(() => new SignInStandIn("Ok", ioc.Resolve<IInternalAuthDataManager>()));
+            ioc.RegisterType<IGoogleManager>(() => new SignInStandIn("Google", ioc.Resolve<IInternalAuthDataManager>()));
+            ioc.RegisterType<IFakeSocialManager, TestLoginStandIn>();
 
             new App().Initialize();
             Console.WriteLine("MomApp console host; 'help' lists the commands.");
@@ -152,7 +152,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                         break;
                     case "log":
                         _logSeen = Math.Max(0, _logSeen - 30);
-                        PrintLog(entry => true);
+                        PrintLog(entry => true, true);
                         break;
                     default:
                         RunCommand(verb, rest);
@@ -329,11 +329,12 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                 }
             }
 
-            text.AppendLine($"  commands: {Commands(viewModel)}");
-            var methods = viewModel.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+            var commands = Commands(viewModel);
+            var methods = string.Join(", ", viewModel.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => !m.IsSpecialName && m.DeclaringType.Assembly == typeof(App).Assembly && m.GetBaseDefinition().DeclaringType.Assembly == typeof(App).Assembly)
-                .Select(m => $"{m.Name}({string.Join(", ", m.GetParameters().Select(p => p.ParameterType.Name + " " + p.Name))})");
-            text.AppendLine($"  methods: {string.Join(", ", methods)}");
+                .Select(m => $"{m.Name}({string.Join(", ", m.GetParameters().Select(p => p.ParameterType.Name + " " + p.Name))})"));
+            text.Append(commands.Length > 0 ? $"  commands: {commands}\n" : string.Empty);
+            text.Append(methods.Length > 0 ? $"  methods: {methods}\n" : string.Empty);
             foreach (var (name, list) in lists)
             {
                 var items = list.Cast<object>().ToList();
@@ -341,9 +342,9 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
                 for (var i = 0; i < items.Count; i++)
                 {
                     var item = Text(items[i], 0);
-                    var commands = items[i] == null ? string.Empty : Commands(items[i]);
+                    var itemCommands = items[i] == null ? string.Empty : Commands(items[i]);
                     item = item.Length > 200 ? item.Substring(0, 200) + "…" : item;
-                    text.AppendLine($"    [{i}] {item}{(commands.Length > 0 ? " | commands: " + commands : string.Empty)}");
+                    text.AppendLine($"    [{i}] {item}{(itemCommands.Length > 0 ? " | commands: " + itemCommands : string.Empty)}");
                 }
             }
 
@@ -409,7 +410,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
             return "{" + string.Join(", ", properties) + "}";
         }
 
-        private static void PrintLog(Func<LogEntry, bool> filter)
+        private static void PrintLog(Func<LogEntry, bool> filter, bool whole = false)
         {
             LogEntry[] entries;
             try
@@ -424,7 +425,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
             foreach (var entry in entries.Skip(_logSeen).Where(filter))
             {
                 var prefix = entry.Category == LogCategory.Error ? "! log" : "  log";
-                Console.WriteLine($"{prefix} {entry.Timestamp:HH:mm:ss} {entry.Category}: {entry.Message.Split('\n')[0]}");
+                Console.WriteLine($"{prefix} {entry.Timestamp:HH:mm:ss} {entry.Category}: {(whole ? entry.Message : entry.Message.Split('\n')[0])}");
             }
 
             _logSeen = Math.Max(_logSeen, entries.Length);

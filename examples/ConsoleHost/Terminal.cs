@@ -25,6 +25,7 @@ namespace MomApp.ConsoleHost
             public string Text;
             public string[] Choices;
             public Action<int> OnChoice;
+            public Action OnDismiss;
             public Func<string, Task> OnText;
         }
 
@@ -48,9 +49,9 @@ namespace MomApp.ConsoleHost
         public static void Touch() => Interlocked.Exchange(ref _lastActivity, Environment.TickCount64);
 
         // A dialog with numbered choices; a line that is no choice dismisses it.
-        public static void Ask(string text, string[] choices, Action<int> onChoice)
+        public static void Ask(string text, string[] choices, Action<int> onChoice, Action onDismiss = null)
         {
-            Questions.Enqueue(new Question { Text = text, Choices = choices, OnChoice = onChoice });
+            Questions.Enqueue(new Question { Text = text, Choices = choices, OnChoice = onChoice, OnDismiss = onDismiss });
             Touch();
         }
 
@@ -138,6 +139,11 @@ namespace MomApp.ConsoleHost
             }
 
             Console.WriteLine("(dialog dismissed)");
+            if (question.OnDismiss != null)
+            {
+                Run(() => Task.Run(question.OnDismiss));
+            }
+
             return line;
         }
 

@@ -20,6 +20,8 @@ namespace MvvmCross.IoC
 
         void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom;
 
+        void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class;
+
         void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class;
 
         void RegisterSingleton<TInterface>(Func<TInterface> theConstructor) where TInterface : class;

@@ -1,5 +1,5 @@
 // Stands in for MvvmCross's IoC container (package MvvmCross, not served here). Own code:
-// - RegisterType: a new instance on every Resolve, built by IoCConstruct.
+// - RegisterType: a new instance on every Resolve, built by IoCConstruct (or the Func given).
 // - RegisterSingleton(object): that object; RegisterSingleton(Func) and
 //   LazyConstructAndRegisterSingleton: built once, on the first Resolve.
 // - IoCConstruct: takes the public constructors with the most parameters first and uses the
@@ -78,6 +78,11 @@ namespace MvvmCross.IoC
         public void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom
         {
             _resolvers[typeof(TFrom)] = () => IoCConstruct(typeof(TTo));
+        }
+
+        public void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class
+        {
+            _resolvers[typeof(TInterface)] = constructor;
         }
 
         public void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class
