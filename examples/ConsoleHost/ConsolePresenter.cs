@@ -1,7 +1,6 @@
 // Stand-in for the Android views and their MvvmCross presenter: keeps the shown view models as a
 // back stack (a "ClearStack" bundle empties it first, as the Android presenter clears the task),
-// calls the view lifecycle as an activity does (created, appearing, appeared; disappearing,
-// disappeared; destroy) and marks the screen changed so that the console shows the view model in
+// calls the view lifecycle as an activity does (created, appeared; disappeared; destroy) and marks the screen changed so that the console shows the view model in
 // front. Close takes a view model off the stack: closing the front one goes back.
 using System;
 using System.Collections.Generic;
@@ -50,7 +49,7 @@ namespace MomApp.ConsoleHost
             Console.WriteLine($"-> {viewModel.GetType().Name}");
             if (below != null)
             {
-                Lifecycle(below, m => m.ViewDisappearing(), m => m.ViewDisappeared());
+                Lifecycle(below, m => m.ViewDisappeared());
             }
 
             cleared.ForEach(m => Lifecycle(m, v => v.ViewDestroy()));
@@ -61,7 +60,7 @@ namespace MomApp.ConsoleHost
                 e.AddEventHandler(viewModel, new Action(() => Console.WriteLine($"[view] {viewModel.GetType().Name}.{e.Name}")));
             }
 
-            Lifecycle(viewModel, m => m.ViewCreated(), m => m.ViewAppearing(), m => m.ViewAppeared());
+            Lifecycle(viewModel, m => m.ViewCreated(), m => m.ViewAppeared());
             _changed = true;
             return Task.CompletedTask;
         }
@@ -86,13 +85,13 @@ namespace MomApp.ConsoleHost
             Console.WriteLine($"<- {viewModel.GetType().Name} closed");
             if (wasFront)
             {
-                Lifecycle(viewModel, m => m.ViewDisappearing(), m => m.ViewDisappeared());
+                Lifecycle(viewModel, m => m.ViewDisappeared());
             }
 
             Lifecycle(viewModel, m => m.ViewDestroy());
             if (front != null)
             {
-                Lifecycle(front, m => m.ViewAppearing(), m => m.ViewAppeared());
+                Lifecycle(front, m => m.ViewAppeared());
             }
 
             _changed = wasFront || _changed;
@@ -105,7 +104,7 @@ namespace MomApp.ConsoleHost
             var front = Front;
             if (front != null)
             {
-                Lifecycle(front, m => m.ViewDisappearing(), m => m.ViewDisappeared(), m => m.ViewAppearing(), m => m.ViewAppeared());
+                Lifecycle(front, m => m.ViewDisappeared(), m => m.ViewAppeared());
             }
         }
 

@@ -44,9 +44,7 @@ namespace Android.Support.V7.Widget
         [Register("android/support/v7/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
         public abstract class ViewHolder : Java.Lang.Object
         {
-            protected ViewHolder(View itemView) { ItemView = itemView; }
-
-            public View ItemView { get; }
+            protected ViewHolder(View itemView) { }
         }
 
         [Register("android/support/v7/widget/RecyclerView$OnScrollListener", DoNotGenerateAcw = true)]

@@ -72,7 +72,6 @@ namespace Backend
                 ConnectionOf(ctx);
                 return Reply.Ok(new { Response = "started" });
             });
-            g.MapMethods("ping", any, () => Reply.Ok(new { Response = "pong" }));
             g.MapPost("abort", (HttpContext ctx) =>
             {
                 var c = ConnectionOf(ctx);

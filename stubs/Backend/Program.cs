@@ -11,7 +11,7 @@ Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
 var folder = DataFolder();
 var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = folder });
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
-builder.WebHost.ConfigureKestrel(k => k.ListenLocalhost(int.Parse(Environment.GetEnvironmentVariable("BACKEND_PORT") ?? "443"),
+builder.WebHost.ConfigureKestrel(k => k.ListenLocalhost(443,
     l => l.UseHttps(X509Certificate2.CreateFromPemFile(Path.Combine(folder, ".run", "server.crt"), Path.Combine(folder, ".run", "server.key")))));
 var app = builder.Build();
 var store = new Store(folder);
@@ -331,9 +331,9 @@ app.MapGet("oauth2/v3/tokeninfo", (HttpContext ctx) =>
 }).RequireHost("www.googleapis.com");
 
 // vk.com: the group wall as NewsParser reads it, 20 posts a page by offset, windows-1251 with one spare trailing byte.
-app.MapMethods("wall-98382141", new[] { "GET", "POST" }, async (HttpContext ctx) =>
+app.MapPost("wall-98382141", async (HttpContext ctx) =>
 {
-    var offset = ctx.Request.HasFormContentType ? (await ctx.Request.ReadFormAsync())["offset"].ToString() : Query(ctx, "offset");
+    var offset = ctx.Request.HasFormContentType ? (await ctx.Request.ReadFormAsync())["offset"].ToString() : "";
     var html = new StringBuilder();
     foreach (var post in store.Wall.Skip(int.TryParse(offset, out var skip) ? skip : 0).Take(20))
     {

@@ -1,7 +1,7 @@
 // Stand-in for what the Android front end (002_MomAppDroid) calls of Mono.Android's Android.Content
-// and Android.Content.PM: the context's services, intents, broadcast receivers, shared preferences,
-// the content resolver, dialog clicks, package info and the permission, orientation and launch-mode
-// values. Plain bodies only: nothing runs here.
+// and Android.Content.PM: the context's services, intents, broadcast receivers, the content resolver,
+// dialog clicks, package info and the permission, orientation and launch-mode values. Plain bodies
+// only: nothing runs here.
 using System;
 using System.IO;
 using Android.Content.PM;
@@ -29,8 +29,6 @@ namespace Android.Content
         public virtual Java.Lang.Object GetSystemService(string name) { return null; }
 
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) { return null; }
-
-        public virtual ISharedPreferences GetSharedPreferences(string name, [GeneratedEnum] FileCreationMode mode) { return null; }
 
         public virtual void StartActivity(Intent intent) { }
     }
@@ -65,11 +63,6 @@ namespace Android.Content
         NewTask = 268435456,
     }
 
-    public enum FileCreationMode
-    {
-        Private = 0,
-    }
-
     [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
@@ -86,24 +79,6 @@ namespace Android.Content
     public abstract class ContentResolver : Java.Lang.Object
     {
         public Stream OpenInputStream(Android.Net.Uri uri) { return null; }
-    }
-
-    [Register("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
-    public interface ISharedPreferences : IJavaObject
-    {
-        ISharedPreferencesEditor Edit();
-    }
-
-    [Register("android/content/SharedPreferences$Editor", "", "Android.Content.ISharedPreferencesEditorInvoker")]
-    public interface ISharedPreferencesEditor : IJavaObject
-    {
-        ISharedPreferencesEditor PutBoolean(string key, bool value);
-
-        ISharedPreferencesEditor PutString(string key, string value);
-
-        ISharedPreferencesEditor Clear();
-
-        void Apply();
     }
 
     public class DialogClickEventArgs : EventArgs

@@ -102,9 +102,7 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.Assembly)]
     public sealed class ResourceDesignerAttribute : Attribute
     {
-        public ResourceDesignerAttribute(string fullName) { FullName = fullName; }
-
-        public string FullName { get; }
+        public ResourceDesignerAttribute(string fullName) { }
 
         public bool IsApplication { get; set; }
     }

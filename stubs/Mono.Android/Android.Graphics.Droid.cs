@@ -42,8 +42,6 @@ namespace Android.Graphics
         public static Bitmap DecodeStream(Stream stream) { return null; }
 
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) { return null; }
-
-        public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) { return null; }
     }
 
     [Register("android/graphics/Canvas", DoNotGenerateAcw = true)]

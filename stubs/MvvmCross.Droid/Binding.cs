@@ -1,8 +1,7 @@
 // Stands in for MvvmCross's binding contracts (MvvmCross.Binding, MvvmCross.Converters; package
 // MvvmCross, not served here): value converters, custom target bindings and the registries a setup
-// fills. The registries keep what they are given; no binding engine reads them here.
+// fills. Plain bodies: no binding engine runs here.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 
 namespace MvvmCross.Binding
@@ -26,15 +25,8 @@ namespace MvvmCross.Binding.BindingContext
 
 namespace MvvmCross.Binding.Bindings.Target
 {
-    using MvvmCross.Binding;
-
     public interface IMvxTargetBinding
     {
-        Type TargetValueType { get; }
-
-        MvxBindingMode DefaultMode { get; }
-
-        void SetValue(object value);
     }
 }
 
@@ -49,12 +41,8 @@ namespace MvvmCross.Binding.Bindings.Target.Construction
 
     public class MvxTargetBindingFactoryRegistry : IMvxTargetBindingFactoryRegistry
     {
-        public Dictionary<(Type, string), Func<object, IMvxTargetBinding>> Factories { get; } =
-            new Dictionary<(Type, string), Func<object, IMvxTargetBinding>>();
-
         public void RegisterCustomBindingFactory<TView>(string customName, Func<TView, IMvxTargetBinding> creator) where TView : class
         {
-            Factories[(typeof(TView), customName)] = view => creator((TView)view);
         }
     }
 }
@@ -63,19 +51,13 @@ namespace MvvmCross.Converters
 {
     public interface IMvxValueConverter
     {
-        object Convert(object value, Type targetType, object parameter, CultureInfo culture);
     }
 
     public abstract class MvxValueConverter<TFrom, TTo> : IMvxValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            return Convert((TFrom)value, targetType, parameter, culture);
-        }
-
         protected virtual TTo Convert(TFrom value, Type targetType, object parameter, CultureInfo culture)
         {
-            throw new NotImplementedException();
+            return default(TTo);
         }
     }
 
@@ -86,11 +68,8 @@ namespace MvvmCross.Converters
 
     public class MvxValueConverterRegistry : IMvxValueConverterRegistry
     {
-        public Dictionary<string, IMvxValueConverter> Converters { get; } = new Dictionary<string, IMvxValueConverter>();
-
         public void AddOrOverwrite(string name, IMvxValueConverter converter)
         {
-            Converters[name] = converter;
         }
     }
 }

@@ -55,16 +55,10 @@ namespace MvvmCross.Droid.Support.V4
 {
     public class MvxFragment : Android.Support.V4.App.Fragment, IMvxBindingContextOwner
     {
-        public IMvxViewModel ViewModel { get; set; }
     }
 
     public class MvxFragment<TViewModel> : MvxFragment where TViewModel : class, IMvxViewModel
     {
-        public new TViewModel ViewModel
-        {
-            get => (TViewModel)base.ViewModel;
-            set => base.ViewModel = value;
-        }
     }
 }
 

@@ -22,22 +22,9 @@ namespace MvvmCross.Platforms.Android.Binding.Target
     {
         protected MvxAndroidTargetBinding(TTarget target)
         {
-            Target = target;
         }
-
-        protected TTarget Target { get; }
-
-        public Type TargetValueType => typeof(TValue);
 
         public virtual MvxBindingMode DefaultMode => MvxBindingMode.OneWay;
-
-        public void SetValue(object value)
-        {
-            if (Target != null)
-            {
-                SetValueImpl(Target, (TValue)value);
-            }
-        }
 
         protected abstract void SetValueImpl(TTarget target, TValue value);
     }
@@ -61,16 +48,7 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
     {
         public MvxFragmentPresentationAttribute(Type activityHostViewModelType = null, int fragmentContentId = 0, bool addToBackStack = false)
         {
-            ActivityHostViewModelType = activityHostViewModelType;
-            FragmentContentId = fragmentContentId;
-            AddToBackStack = addToBackStack;
         }
-
-        public Type ActivityHostViewModelType { get; }
-
-        public int FragmentContentId { get; }
-
-        public bool AddToBackStack { get; }
     }
 }
 

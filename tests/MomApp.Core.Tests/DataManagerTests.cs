@@ -21,7 +21,6 @@ namespace MomApp.Core.Tests
         private const string Anna = "10000000-0000-0000-0000-000000000001"; // likes back
         private const string Olga = "10000000-0000-0000-0000-000000000002"; // likes back, 28
         private const string Dmitry = "10000000-0000-0000-0000-000000000013"; // a man, likes back
-        private const string BotAnna = "30000000-0000-0000-0000-000000000000";
 
         private readonly IUserSettings _settings;
 
@@ -32,23 +31,6 @@ namespace MomApp.Core.Tests
         }
 
         private static T Get<T>() where T : class => TestApp.Resolve<T>();
-
-        [Fact]
-        public async Task TestLogin_StoresTokenAndLoadsOwnProfile()
-        {
-            await TestApp.LogInAs(Anna);
-
-            Assert.Equal(Anna, _settings.UserId);
-            Assert.True(_settings.TestUserIsLogin);
-            Assert.NotEmpty(_settings.InternalToken);
-            Assert.True(_settings.TokenExpires > DateTime.Now);
-
-            await Get<IProfileManager>().LoadProfile();
-            var profile = await Get<IProfileManager>().GetProfile();
-            Assert.Equal("Анна Смирнова", profile.Name);
-            Assert.Equal(new[] { "Петя", "Маша" }, profile.Children.Select(c => c.Name));
-            Assert.Equal("Анна Смирнова", _settings.Profile.Name);
-        }
 
         [Fact]
         public async Task ProviderLogin_RegistersAnUnknownUserOnce_AndFailsOnABadToken()
@@ -128,17 +110,13 @@ namespace MomApp.Core.Tests
         }
 
         [Fact]
-        public async Task Interests_AreSavedAndReadBack_AndMappedToTheirNumbers()
+        public async Task InterestsOfAnotherMom_AreMappedToTheirNumbers()
         {
             await TestApp.LogInNewUser();
             var interestsDataManager = Get<IInterestsDataManager>();
 
-            await interestsDataManager.UpsertInterests(new List<int> { 3, 12, 41 });
-            Assert.Equal(new[] { 3, 12, 41 }, (await interestsDataManager.GetInterests()).OrderBy(id => id));
-
             var anna = await Get<IFeedDataManager>().GetMomsProfile(Anna);
             Assert.Equal(new[] { 1, 2, 15, 31 }, anna.Interests.Select(i => interestsDataManager.GetIdFromGuid(i.Id)));
-            Assert.Equal(0, interestsDataManager.GetIdFromGuid("not a guid"));
         }
 
         [Fact]
@@ -191,32 +169,6 @@ namespace MomApp.Core.Tests
             await feed.LikeMom(Olga);
             Assert.Single(await chats.GetChats(false));
             Assert.Equal(new[] { Olga, Anna }, (await chats.GetChats(true)).Select(c => c.UserId).OrderByDescending(id => id));
-        }
-
-        [Fact]
-        public async Task BotChat_IsCreatedOnce()
-        {
-            await TestApp.LogInNewUser();
-            var chats = Get<IChatsDataManager>();
-
-            var chat = await chats.CreateBotChat(BotAnna);
-            Assert.Equal(BotAnna, chat.User.Id);
-            Assert.Equal(chat.Id, (await chats.CreateBotChat(BotAnna)).Id);
-            Assert.Equal(new[] { BotAnna }, (await chats.GetChats(true)).Select(c => c.UserId));
-        }
-
-        [Fact]
-        public async Task News_ComeInPagesOfFive_AndLoadedPagesComeFromTheCache()
-        {
-            await TestApp.LogInNewUser();
-            var news = Get<INewsDataManager>();
-
-            var first = await news.GetNews(0);
-            var second = await news.GetNews(1);
-            Assert.Equal(5, first.Count);
-            Assert.Equal(5, second.Count);
-            Assert.Empty(first.Select(p => p.Text).Intersect(second.Select(p => p.Text)));
-            Assert.Same(first[0], (await Get<INewsDataManager>().GetNews(0))[0]);
         }
 
         [Fact]

@@ -51,6 +51,8 @@ namespace MomApp.Core.Tests
         [Fact]
         public async Task SplashOnAndroid_InitsEveryEnabledSignIn_AndOpensLoginWhenNoneIsSignedIn()
         {
+            var webServer = (HttpWebServer)TestApp.Resolve<IHttpWebServer>();
+            webServer.AccessUrl = "http://*:" + WebConsoleTests.FreePort() + "/";
             await TestApp.Resolve<IMvxAppStart>().StartAsync();
             try
             {
@@ -61,7 +63,7 @@ namespace MomApp.Core.Tests
             }
             finally
             {
-                TestApp.Resolve<IHttpWebServer>().Stop();
+                webServer.Stop();
             }
         }
 
@@ -81,6 +83,7 @@ namespace MomApp.Core.Tests
             await Until(() => Presenter.Closed.Contains(login));
             Assert.Single(Presenter.Shown.OfType<GeoViewModel>());
             Assert.Equal(Anna, TestApp.Resolve<IUserSettings>().UserId);
+            Assert.True(TestApp.Resolve<IUserSettings>().TestUserIsLogin);
             Assert.Same(TestApp.Social["fake"], TestApp.Resolve<ISocialManager>());
             Assert.Equal("Анна Смирнова", TestApp.Resolve<IUserSettings>().Profile.Name);
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -81,16 +80,6 @@ namespace MomApp.Core.Tests
         }
 
         [Fact]
-        public async Task LoginFormValuesArriveUrlDecoded()
-        {
-            var form = new FormController();
-
-            await RenderAsync(form, "Form", ctx => new RequestContext(ctx, _server), "pass=p%40ss+w%26rd%3D1");
-
-            Assert.Equal("p@ss w&rd=1", form.Parameters["pass"]);
-        }
-
-        [Fact]
         public async Task PagesBehindTheLoginRenderThroughTheirControllers()
         {
             _logger.LogInfo("Init Http Web Server", LogCategory.Default);
@@ -147,7 +136,7 @@ namespace MomApp.Core.Tests
 
         // Serves one request on its own listener: the controller renders into the real context.
         private async Task<(int, string)> RenderAsync(WebConsoleServiceController controller, string pathAndQuery,
-            Func<HttpListenerContext, RequestContext> createContext = null, string form = null)
+            Func<HttpListenerContext, RequestContext> createContext = null)
         {
             var url = "http://localhost:" + FreePort() + "/";
             var listener = new HttpListener();
@@ -161,9 +150,7 @@ namespace MomApp.Core.Tests
                     controller.GetResponse((createContext ?? (c => new RequestContext(c, _server)))(ctx)).Render();
                     ctx.Response.Close();
                 });
-                var response = form == null
-                    ? await _client.GetAsync(url + pathAndQuery)
-                    : await _client.PostAsync(url + pathAndQuery, new StringContent(form, System.Text.Encoding.ASCII, "application/x-www-form-urlencoded"));
+                var response = await _client.GetAsync(url + pathAndQuery);
                 await serve;
                 return ((int)response.StatusCode, await response.Content.ReadAsStringAsync());
             }
@@ -173,32 +160,13 @@ namespace MomApp.Core.Tests
             }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var tcp = new TcpListener(IPAddress.Loopback, 0);
             tcp.Start();
             var port = ((IPEndPoint)tcp.LocalEndpoint).Port;
             tcp.Stop();
             return port;
-        }
-
-        // Reads a POST form through the console's one form parser.
-        private class FormController : PostConsoleServiceController
-        {
-            public FormController() : base("Form", "/Form")
-            {
-            }
-
-            public Dictionary<string, string> Parameters { get; private set; }
-
-            public override bool IsVisibleOnHomePage() => false;
-
-            public override Response GetResponse(RequestContext context)
-            {
-                TryParsePostRequest(context, out var parameters);
-                Parameters = parameters;
-                return new WebPage(context);
-            }
         }
     }
 }

@@ -51,11 +51,6 @@ namespace MomApp.Core.ViewModels
 
         private async Task LoadNextPage()
         {
-            if (ProgressIndicatorIsVisible)
-            {
-                return;
-            }
-
             ProgressIndicatorIsVisible = true;
             try
             {

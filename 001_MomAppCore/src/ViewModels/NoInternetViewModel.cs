@@ -13,24 +13,24 @@ namespace MomApp.Core.ViewModels
         {
             _networkChecker = networkChecker;
             _navigationService = navigationService;
-            _networkChecker.NetworkStatusChanged += OnNetworkStatusChanged;
+            _networkChecker.NetworkStatusChanged += NetworkStatusChangedHandler;
         }
 
         public override void ViewDestroy(bool viewFinishing = true)
         {
             base.ViewDestroy(viewFinishing);
-            _networkChecker.NetworkStatusChanged -= OnNetworkStatusChanged;
+            _networkChecker.NetworkStatusChanged -= NetworkStatusChangedHandler;
         }
 
         // NetworkManager opens this page again if it is closed while the network is still down.
-        private async void OnNetworkStatusChanged(NetworkState state)
+        private async void NetworkStatusChangedHandler(NetworkState state)
         {
             if (!_networkChecker.NetworkIsAvailable)
             {
                 return;
             }
 
-            _networkChecker.NetworkStatusChanged -= OnNetworkStatusChanged;
+            _networkChecker.NetworkStatusChanged -= NetworkStatusChangedHandler;
             await _navigationService.Close(this);
         }
     }

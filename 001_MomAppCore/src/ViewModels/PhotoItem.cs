@@ -35,11 +35,6 @@ namespace MomApp.Core.ViewModels
 
         private void DeletePhoto()
         {
-            if (!IsEditable)
-            {
-                return;
-            }
-
             _messenger.Publish(new DeletePhotoMessage(this));
         }
     }

@@ -7,9 +7,6 @@ namespace MomApp.Droid.Services
 {
     public static class Utils
     {
-        // The core names its drawables "res:<name>.png".
-        private const string ResourcePrefix = "res:";
-
         private static readonly HttpClient HttpClient = new HttpClient();
 
         // Called by the converters on the UI thread, where Android allows no network: the download runs
@@ -19,14 +16,6 @@ namespace MomApp.Droid.Services
             if (string.IsNullOrEmpty(url))
             {
                 return null;
-            }
-
-            if (url.StartsWith(ResourcePrefix))
-            {
-                var resources = AndroidGlobals.ApplicationContext.Resources;
-                var name = System.IO.Path.GetFileNameWithoutExtension(url.Substring(ResourcePrefix.Length));
-                return BitmapFactory.DecodeResource(resources,
-                    resources.GetIdentifier(name, "drawable", AndroidGlobals.ApplicationContext.PackageName));
             }
 
             try

@@ -1,6 +1,6 @@
 /*
  * The exception that the Task-returning additions (VKRequest.ExecuteAsync, VKSdk.OnActivityResultAsync)
- * fault with when the SDK reports a VKError; the error itself is kept in VKError.
+ * fault with when the SDK reports a VKError, carrying its message.
  */
 using System;
 
@@ -10,9 +10,6 @@ namespace BelmeMex.API
 	{
 		public VKException (VKError error) : base (error?.ErrorMessage)
 		{
-			VKError = error;
 		}
-
-		public VKError VKError { get; }
 	}
 }

@@ -8,18 +8,11 @@ namespace MvvmCross.Commands
 {
     public interface IMvxCommand : ICommand
     {
-        void RaiseCanExecuteChanged();
-
         void Execute();
-
-        bool CanExecute();
     }
 
     public interface IMvxCommand<in T> : IMvxCommand
     {
-        void Execute(T parameter);
-
-        bool CanExecute(T parameter);
     }
 
     public interface IMvxAsyncCommand : IMvxCommand
@@ -27,14 +20,10 @@ namespace MvvmCross.Commands
         Task ExecuteAsync(object parameter = null);
     }
 
+    // Nothing here announces a change of CanExecute.
     public abstract class MvxCommandBase
     {
-        public event EventHandler CanExecuteChanged;
-
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-        }
+        public event EventHandler CanExecuteChanged { add { } remove { } }
     }
 
     public class MvxCommand : MvxCommandBase, IMvxCommand
@@ -75,8 +64,6 @@ namespace MvvmCross.Commands
         }
 
         public bool CanExecute(object parameter) => CanExecute(ToT(parameter));
-
-        public bool CanExecute() => CanExecute(default(T));
 
         public bool CanExecute(T parameter) => _canExecute == null || _canExecute(parameter);
 

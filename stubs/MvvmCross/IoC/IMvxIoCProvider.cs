@@ -6,11 +6,7 @@ namespace MvvmCross.IoC
 {
     public interface IMvxIoCProvider
     {
-        bool CanResolve(Type type);
-
         T Resolve<T>() where T : class;
-
-        object Resolve(Type type);
 
         T GetSingleton<T>() where T : class;
 
@@ -23,8 +19,6 @@ namespace MvvmCross.IoC
         void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class;
 
         void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class;
-
-        void RegisterSingleton<TInterface>(Func<TInterface> theConstructor) where TInterface : class;
 
         void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
     }

@@ -1,7 +1,7 @@
 // Stands in for MvvmCross's IoC container (package MvvmCross, not served here). Own code:
 // - RegisterType: a new instance on every Resolve, built by IoCConstruct (or the Func given).
-// - RegisterSingleton(object): that object; RegisterSingleton(Func) and
-//   LazyConstructAndRegisterSingleton: built once, on the first Resolve.
+// - RegisterSingleton(object): that object; LazyConstructAndRegisterSingleton: built once, on the
+//   first Resolve.
 // - IoCConstruct: takes the public constructors with the most parameters first and uses the
 //   first one whose parameters are all registered (or optional); throws when none fits.
 // MvxIoCProvider.Initialize() puts a new, empty container behind Mvx.IoCProvider.
@@ -88,12 +88,6 @@ namespace MvvmCross.IoC
         public void RegisterSingleton<TInterface>(TInterface theObject) where TInterface : class
         {
             _resolvers[typeof(TInterface)] = () => theObject;
-        }
-
-        public void RegisterSingleton<TInterface>(Func<TInterface> theConstructor) where TInterface : class
-        {
-            var lazy = new Lazy<object>(() => theConstructor());
-            _resolvers[typeof(TInterface)] = () => lazy.Value;
         }
 
         public void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface

@@ -1,7 +1,6 @@
 // Stands in for MvvmCross's ResxLocalization plugin (package MvvmCross.Plugin.ResxLocalization,
 // not served here): looks texts up in a ResourceManager under "{namespaceKey}.{typeKey}.{name}",
 // leaving out null or empty parts; null when the resource has no such name.
-using System.Globalization;
 using System.Linq;
 using System.Resources;
 using MvvmCross.Localization;
@@ -17,12 +16,10 @@ namespace MvvmCross.Plugin.ResxLocalization
             _resourceManager = resourceManager;
         }
 
-        public CultureInfo CurrentLanguage { get; set; }
-
         public string GetText(string namespaceKey, string typeKey, string name)
         {
             var key = string.Join(".", new[] { namespaceKey, typeKey, name }.Where(part => !string.IsNullOrEmpty(part)));
-            return _resourceManager.GetString(key, CurrentLanguage);
+            return _resourceManager.GetString(key);
         }
     }
 }

@@ -19,8 +19,6 @@ namespace MvvmCross.UI
         public int B { get; }
 
         public int A { get; }
-
-        public int ARGB => (A << 24) | (R << 16) | (G << 8) | B;
     }
 
     public static class MvxColors

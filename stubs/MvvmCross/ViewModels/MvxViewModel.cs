@@ -9,11 +9,7 @@ namespace MvvmCross.ViewModels
     {
         void ViewCreated();
 
-        void ViewAppearing();
-
         void ViewAppeared();
-
-        void ViewDisappearing();
 
         void ViewDisappeared();
 
@@ -35,15 +31,7 @@ namespace MvvmCross.ViewModels
         {
         }
 
-        public virtual void ViewAppearing()
-        {
-        }
-
         public virtual void ViewAppeared()
-        {
-        }
-
-        public virtual void ViewDisappearing()
         {
         }
 

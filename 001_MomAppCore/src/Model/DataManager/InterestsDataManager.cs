@@ -23,13 +23,13 @@ namespace MomApp.Core.Model.DataManager
 
         public int GetIdFromGuid(string guid)
         {
-            return Guid.TryParse(guid, out var interestGuid) ? InterestGuids.IndexOf(interestGuid) + 1 : 0;
+            return InterestGuids.IndexOf(new Guid(guid)) + 1;
         }
 
         public async Task<List<int>> GetInterests()
         {
             var interests = await _interestsService.GetInterests();
-            return interests.Select(interest => GetIdFromGuid(interest.Id)).Where(id => id > 0).ToList();
+            return interests.Select(interest => GetIdFromGuid(interest.Id)).ToList();
         }
 
         public Task UpsertInterests(List<int> interestIds)

@@ -21,13 +21,9 @@ namespace MomApp.Core.Model.DataManager
 
         public async Task<List<Post>> GetNews(int currentPage)
         {
-            // Full pages already loaded come from the cache; it keeps the pages from the first one on, in order.
-            if (currentPage < _newsCache.CachedPageCount)
-            {
-                return _newsCache.GetNews().Skip(currentPage * LoadPostsCount).Take(LoadPostsCount).ToList();
-            }
-
             var posts = (await _newsService.GetNews(currentPage)).Select(news => new Post(news)).ToList();
+
+            // The cache keeps the full pages from the first one on, in order.
             if (currentPage == _newsCache.CachedPageCount && posts.Count == LoadPostsCount)
             {
                 _newsCache.Add(posts);

@@ -7,8 +7,6 @@ namespace MomApp.Core.Services.Cache
     {
         int CachedPageCount { get; set; }
 
-        int LastPostIndex { get; set; }
-
         List<Post> GetNews();
 
         void Add(List<Post> posts);

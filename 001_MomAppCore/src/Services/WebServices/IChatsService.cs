@@ -11,7 +11,5 @@ namespace MomApp.Core.Services.WebServices
         Task MarkAsRead(string matchedUserId);
 
         Task<ChatEntity> PostChat(ConnectedUserIdEntity userId);
-
-        Task<ChatEntity> GetEmotionalSupportBot();
     }
 }
