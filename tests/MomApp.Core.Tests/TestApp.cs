@@ -196,7 +196,7 @@ namespace MomApp.Core.Tests
         }
     }
 
-    // Device stand-in: Android, network up, location permission granted at a fixed point in Moscow;
+    // Device stand-in: Android, network up, location permission granted (GeoPermissionGranted) at a point in Moscow (UserLocation);
     // dialogs, analytics, push, e-mail and rating only record their calls (Calls) and keep the
     // callbacks they are given.
     public class TestDevice : IPlatform, INetworkChecker, IGeoLocationManager, IAlertManager, INotificationService, IAnalytics,
@@ -220,11 +220,14 @@ namespace MomApp.Core.Tests
 
         public event Action<bool> PermissionResultRequested;
 
-        public bool IsGeoPermissionRequestBanned => false;
+        // The user's answer to the location permission request, and whether Android no longer asks.
+        public bool GeoPermissionGranted { get; set; } = true;
 
-        public bool GeoPermissionIsGranted() => true;
+        public bool IsGeoPermissionRequestBanned { get; set; }
 
-        public void RequestPermission() => PermissionResultRequested?.Invoke(true);
+        public bool GeoPermissionIsGranted() => GeoPermissionGranted;
+
+        public void RequestPermission() => PermissionResultRequested?.Invoke(GeoPermissionGranted);
 
         public void OpenApplicationSettings() => Record(nameof(OpenApplicationSettings));
 
@@ -232,7 +235,9 @@ namespace MomApp.Core.Tests
         {
         }
 
-        public Location GetUserLocation() => new Location { Latitude = 55.7558, Longitude = 37.6173 };
+        public Location UserLocation { get; set; } = new Location { Latitude = 55.7558, Longitude = 37.6173 };
+
+        public Location GetUserLocation() => UserLocation;
 
         public void Show(string title, string message) => Record($"Alert {title}: {message}");
 
