@@ -112,8 +112,7 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
 
         private static void Execute(string line)
         {
-            var verb = line.Split(' ')[0];
-            var rest = line.Substring(verb.Length).Trim();
+            var verb = FirstWord(line, out var rest);
             var navigation = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
             try
             {
@@ -196,17 +195,14 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
 
         private static void Set(string text)
         {
-            var path = text.Split(' ')[0];
-            var owner = Walk(path, out var member);
+            var owner = Walk(FirstWord(text, out var value), out var member);
             var property = Property(owner, member);
-            property.SetValue(owner, Parse(text.Substring(path.Length).Trim(), property.PropertyType));
+            property.SetValue(owner, Parse(value, property.PropertyType));
         }
 
         private static void Call(string text)
         {
-            var path = text.Split(' ')[0];
-            var values = text.Substring(path.Length).Trim();
-            var owner = Walk(path, out var member);
+            var owner = Walk(FirstWord(text, out var values), out var member);
             var method = owner.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.Name == member)
                 .OrderBy(m => m.GetParameters().Length)
@@ -233,12 +229,10 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
 
         private static void Open(IMvxNavigationService navigation, string text)
         {
-            var name = text.Split(' ')[0];
-            var value = text.Substring(name.Length).Trim();
+            var name = FirstWord(text, out var value);
             var type = typeof(App).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && !t.IsAbstract && typeof(IMvxViewModel).IsAssignableFrom(t))
                 ?? throw new ArgumentException($"no view model {name}");
-            var parameterType = type.GetInterfaces()
-                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IMvxViewModel<>))?.GetGenericArguments()[0];
+            var parameterType = GenericArgument(type, typeof(IMvxViewModel<>));
             var navigate = typeof(IMvxNavigationService).GetMethods().Where(m => m.Name == nameof(IMvxNavigationService.Navigate));
             var task = value.Length > 0 && parameterType != null && parameterType != typeof(object)
                 ? navigate.First(m => m.GetGenericArguments().Length == 2).MakeGenericMethod(type, parameterType)
@@ -281,8 +275,19 @@ A dialog shows numbered choices: type the number; any other line dismisses it an
         private static string[] Split(string values, int count) =>
             count == 0 ? new string[0] : values.Split(' ', count, StringSplitOptions.RemoveEmptyEntries);
 
-        private static Type ParameterType(ICommand command) => command.GetType().GetInterfaces()
-            .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IMvxCommand<>))?.GetGenericArguments()[0];
+        private static Type ParameterType(ICommand command) => GenericArgument(command.GetType(), typeof(IMvxCommand<>));
+
+        // T of the interface definition<T> the type implements, or null.
+        private static Type GenericArgument(Type type, Type definition) => type.GetInterfaces()
+            .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == definition)?.GetGenericArguments()[0];
+
+        // The first word of a line; rest is what follows it.
+        private static string FirstWord(string text, out string rest)
+        {
+            var word = text.Split(' ')[0];
+            rest = text.Substring(word.Length).Trim();
+            return word;
+        }
 
         private static object Parse(string text, Type type)
         {

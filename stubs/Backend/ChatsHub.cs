@@ -47,7 +47,7 @@ namespace Backend
             string[] any = { "GET", "POST" };
             g.MapGet("negotiate", (HttpContext ctx) =>
             {
-                var user = UserOf(ctx) ?? throw new StoreException(401, "Authorization has been denied for this request.");
+                var user = UserOf(ctx);
                 var c = new Connection { Id = Guid.NewGuid().ToString(), UserId = user.Id };
                 lock (_connections)
                 {
@@ -130,7 +130,7 @@ namespace Backend
 
         private Connection ConnectionOf(HttpContext ctx)
         {
-            var user = UserOf(ctx) ?? throw new StoreException(401, "Authorization has been denied for this request.");
+            var user = UserOf(ctx);
             lock (_connections)
             {
                 return _connections.TryGetValue(ctx.Request.Query["connectionToken"].ToString(), out var c) && c.UserId == user.Id

@@ -57,8 +57,7 @@ IResult Call(HttpContext ctx, Func<User, object> action)
     var header = ctx.Request.Headers.Authorization.ToString();
     lock (store.Gate)
     {
-        var user = header.StartsWith("bearer ", StringComparison.OrdinalIgnoreCase) ? store.ByToken(header.Substring(7).Trim()) : null;
-        return user == null ? Reply.Error(401, "Authorization has been denied for this request.") : Reply.Ok(action(user));
+        return Reply.Ok(action(store.ByToken(header.StartsWith("bearer ", StringComparison.OrdinalIgnoreCase) ? header.Substring(7).Trim() : null)));
     }
 }
 
@@ -94,6 +93,13 @@ async Task<T> Body<T>(HttpContext ctx)
     }
 }
 
+// A JSON object body, its names in any case; Field reads one as text (null when missing or null).
+async Task<Dictionary<string, JsonElement>> Fields(HttpContext ctx) =>
+    new(await Body<Dictionary<string, JsonElement>>(ctx), StringComparer.OrdinalIgnoreCase);
+
+string Field(Dictionary<string, JsonElement> fields, string name) => fields.TryGetValue(name, out var v) && v.ValueKind != JsonValueKind.Null
+    ? (v.ValueKind == JsonValueKind.String ? v.GetString() : v.GetRawText()) : null;
+
 async Task<byte[]> Upload(HttpContext ctx)
 {
     var file = ctx.Request.HasFormContentType ? (await ctx.Request.ReadFormAsync()).Files.FirstOrDefault() : null;
@@ -116,6 +122,8 @@ object Feed(HttpContext ctx, User me, bool unseenOnly) => store.Feed(me, Number(
     Number(ctx, "distance", 8000000), !bool.TryParse(Query(ctx, "onlyWomen"), out var onlyWomen) || onlyWomen,
     (int)Number(ctx, "minAge", 0), (int)Number(ctx, "maxAge", 200), (int)Number(ctx, "limit", 10), unseenOnly);
 
+object PhotoList(User me) => me.PhotoUrls.Select(url => new { Url = url }).ToList();
+
 // Sign-in.
 web.MapGet("api/Account/ObtainLocalAccessToken", (HttpContext ctx) =>
 {
@@ -134,11 +142,10 @@ web.MapGet("api/Account/ObtainTestLocalAccessToken", (HttpContext ctx) =>
 });
 web.MapPost("api/Account/RegisterExternal", async (HttpContext ctx) =>
 {
-    var body = await Body<JsonElement>(ctx);
-    string Field(string name) => body.EnumerateObject().FirstOrDefault(p => p.Name.Equals(name, StringComparison.OrdinalIgnoreCase)).Value.ToString();
+    var body = await Fields(ctx);
     lock (store.Gate)
     {
-        return Reply.Ok(new { Name = store.Register(Field("Provider"), Field("ExternalAccessToken")).UserName });
+        return Reply.Ok(new { Name = store.Register(Field(body, "Provider"), Field(body, "ExternalAccessToken")).UserName });
     }
 });
 
@@ -165,15 +172,12 @@ web.MapGet("api/profile/{id}", (HttpContext ctx, string id) => Call(ctx, me => s
 web.MapGet("api/profile", (HttpContext ctx) => Call(ctx, me => store.Profile(me)));
 web.MapPut("api/profile/brief", async (HttpContext ctx) =>
 {
-    var brief = await Body<Dictionary<string, JsonElement>>(ctx);
-    var fields = new Dictionary<string, JsonElement>(brief, StringComparer.OrdinalIgnoreCase);
-    string Field(string name) => fields.TryGetValue(name, out var v) && v.ValueKind != JsonValueKind.Null
-        ? (v.ValueKind == JsonValueKind.String ? v.GetString() : v.GetRawText()) : null;
+    var brief = await Fields(ctx);
     return Call(ctx, me =>
     {
-        me.FirstName = Field("Name") ?? me.FirstName;
-        me.LastName = Field("LastName") ?? "";
-        me.Sex = Field("Sex") ?? me.Sex;
+        me.FirstName = Field(brief, "Name") ?? me.FirstName;
+        me.LastName = Field(brief, "LastName") ?? "";
+        me.Sex = Field(brief, "Sex") ?? me.Sex;
         me.NeedCreateProfile = false;
         return store.Profile(me);
     });
@@ -194,7 +198,7 @@ web.MapPost("api/profile/photos", async (HttpContext ctx) =>
     return Call(ctx, me =>
     {
         me.PhotoUrls.Add(store.AddPhoto(bytes));
-        return me.PhotoUrls.Select(url => new { Url = url }).ToList();
+        return PhotoList(me);
     });
 });
 web.MapDelete("api/profile/photos", async (HttpContext ctx) =>
@@ -203,7 +207,7 @@ web.MapDelete("api/profile/photos", async (HttpContext ctx) =>
     return Call(ctx, me =>
     {
         store.DeletePhoto(me, url);
-        return me.PhotoUrls.Select(u => new { Url = u }).ToList();
+        return PhotoList(me);
     });
 });
 web.MapGet("api/profile/children", (HttpContext ctx) => Call(ctx, me => me.Children));
@@ -216,14 +220,14 @@ web.MapPut("api/profile/children", async (HttpContext ctx) =>
         return me.Children;
     });
 });
-web.MapGet("api/profile/interests", (HttpContext ctx) => Call(ctx, me => me.Interests.Select(i => new InterestEntity(i)).ToList()));
+web.MapGet("api/profile/interests", (HttpContext ctx) => Call(ctx, me => Store.InterestsOf(me)));
 web.MapPut("api/profile/interests", async (HttpContext ctx) =>
 {
     var interests = await Body<List<InterestEntity>>(ctx);
     return Call(ctx, me =>
     {
         store.SetInterests(me, interests.Select(i => i.Id));
-        return me.Interests.Select(i => new InterestEntity(i)).ToList();
+        return Store.InterestsOf(me);
     });
 });
 web.MapGet("photos/{name}", (string name) =>
@@ -238,8 +242,7 @@ web.MapGet("photos/{name}", (string name) =>
 web.MapGet("api/chats", (HttpContext ctx) => Call(ctx, me => store.ChatsOf(me)));
 web.MapPost("api/Chats", async (HttpContext ctx) =>
 {
-    var body = await Body<Dictionary<string, JsonElement>>(ctx);
-    var id = new Dictionary<string, JsonElement>(body, StringComparer.OrdinalIgnoreCase).GetValueOrDefault("ConnectedUserId").ToString();
+    var id = Field(await Fields(ctx), "ConnectedUserId");
     return Call(ctx, me => store.View(store.BotChat(me, store.Get(id)), me));
 });
 web.MapGet("api/Chats/emotionalSupport", (HttpContext ctx) => Call(ctx, me =>
@@ -274,8 +277,7 @@ web.MapPost("api/Users/current/deactivate", (HttpContext ctx) => Call(ctx, me =>
 web.MapGet("api/settings", (HttpContext ctx) => Call(ctx, me => new { me.ShowMatches, me.ShowMessages }));
 web.MapPut("api/settings", async (HttpContext ctx) =>
 {
-    var settings = await Body<Dictionary<string, JsonElement>>(ctx);
-    var fields = new Dictionary<string, JsonElement>(settings, StringComparer.OrdinalIgnoreCase);
+    var fields = await Fields(ctx);
     return Call(ctx, me =>
     {
         me.ShowMatches = fields.TryGetValue("ShowMatches", out var matches) ? matches.GetBoolean() : me.ShowMatches;

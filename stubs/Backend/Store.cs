@@ -197,18 +197,18 @@ namespace Backend
             };
         }
 
+        // The user a token was issued to; 401 for a token unknown or expired (the API's bearer token and the hub's access_token).
         public User ByToken(string token)
         {
-            if (token == null || !_tokens.TryGetValue(token, out var t))
+            if (token != null && _tokens.TryGetValue(token, out var t))
             {
-                return null;
-            }
-            if (t.Expires < DateTime.UtcNow)
-            {
+                if (t.Expires >= DateTime.UtcNow)
+                {
+                    return Users[t.UserId];
+                }
                 _tokens.Remove(token);
-                return null;
             }
-            return Users[t.UserId];
+            throw new StoreException(401, "Authorization has been denied for this request.");
         }
 
         public void Deactivate(User user)
@@ -233,15 +233,17 @@ namespace Backend
             }
             return new UserEntity(user.Id, user.Latitude ?? 0, user.Longitude ?? 0, user.UserName, user.FirstName, user.LastName,
                 user.Bio ?? "", user.Age, new SocialProfile(user.FirstName), user.ImageUrl, user.PhotoUrls.ToList(), user.Location,
-                user.Children.ToList(), user.Interests.Select(i => new InterestEntity(i)).ToList(), distance, false);
+                user.Children.ToList(), InterestsOf(user), distance, false);
         }
 
         public object Profile(User user) => new
         {
             Name = string.IsNullOrEmpty(user.LastName) ? user.FirstName : user.FirstName + " " + user.LastName,
             user.Sex, user.ImageUrl, SocialProfile = new SocialProfile(user.FirstName), user.Children,
-            Interests = user.Interests.Select(i => new InterestEntity(i)).ToList(), user.Bio, user.PhotoUrls,
+            Interests = InterestsOf(user), user.Bio, user.PhotoUrls,
         };
+
+        public static List<InterestEntity> InterestsOf(User user) => user.Interests.Select(i => new InterestEntity(i)).ToList();
 
         public MessageEntity View(Message message) =>
             new(message.Id, message.ChatId, message.Text, message.DatePosted, View(Users[message.SenderId], null));
