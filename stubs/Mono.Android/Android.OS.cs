@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Android.OS namespace (Bundle, Parcel and the Parcelable interfaces).
-// Plain bodies only.
+// Stand-in for Mono.Android's Android.OS namespace (Bundle, Parcel and the Parcelable interfaces, and
+// the Handler the Android front end posts to). Plain bodies only.
 using System;
 using Android.Runtime;
 
@@ -35,5 +35,13 @@ namespace Android.OS
     [Register("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
     public interface IParcelableCreator : IJavaObject
     {
+    }
+
+    [Register("android/os/Handler", DoNotGenerateAcw = true)]
+    public class Handler : Java.Lang.Object
+    {
+        public Handler() { }
+
+        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) { return false; }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.Runtime namespace: the JNI plumbing (JNIEnv, JValue, handles,
-// Register attributes, the Java collection marshallers) that generated binding code calls.
-// Plain bodies only: no Java VM exists here, so every call returns a default value.
+// Register attributes, the Java collection marshallers) that generated binding code calls, and the
+// resource designer's attribute and id manager. Plain bodies only: no Java VM exists here, so every
+// call returns a default value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -158,5 +159,18 @@ namespace Android.Runtime
     {
         public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) { return null; }
         public static IntPtr ToLocalJniHandle(IDictionary<K, V> dictionary) { return IntPtr.Zero; }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public sealed class ResourceDesignerAttribute : Attribute
+    {
+        public ResourceDesignerAttribute(string fullName) { }
+
+        public bool IsApplication { get; set; }
+    }
+
+    public static class ResourceIdManager
+    {
+        public static void UpdateIdValues() { }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Java.Lang, Java.Lang.Ref and Java.Lang.Reflect namespaces: Java.Lang.Object
 // (the managed peer of a Java object: Handle, SetHandle, GetObject, the Threshold virtuals, Dispose)
-// and the java.lang types the bindings name. Plain bodies only: no Java VM exists here.
+// and the java.lang types the bindings name, with the Runnable the Android front end posts. Plain
+// bodies only: no Java VM exists here.
 using System;
 using Android.Runtime;
 
@@ -97,6 +98,21 @@ namespace Java.Lang
     public class Exception : Throwable
     {
         public Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+    public interface IRunnable : IJavaObject
+    {
+        void Run();
+    }
+
+    public sealed class Runnable : Object, IRunnable
+    {
+        readonly Action handler;
+
+        public Runnable(Action handler) { this.handler = handler; }
+
+        public void Run() { handler(); }
     }
 }
 

@@ -1,38 +1,7 @@
-// Stand-in for what the Android front end (002_MomAppDroid) calls of Mono.Android's Android.OS
-// (Handler), Java.Lang (Runnable), Android.Net (Uri, connectivity), Android.Locations (last known
-// location), Android.Accounts (Account) and Android.Runtime (the resource designer's attribute and id
-// manager). Plain bodies only: no device is here.
-using System;
+// Stand-in for what the Android front end (002_MomAppDroid) calls of Mono.Android's Android.Net (Uri,
+// connectivity), Android.Locations (last known location) and Android.Accounts (Account). Plain bodies
+// only: no device is here.
 using Android.Runtime;
-
-namespace Android.OS
-{
-    [Register("android/os/Handler", DoNotGenerateAcw = true)]
-    public class Handler : Java.Lang.Object
-    {
-        public Handler() { }
-
-        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) { return false; }
-    }
-}
-
-namespace Java.Lang
-{
-    [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
-    public interface IRunnable : IJavaObject
-    {
-        void Run();
-    }
-
-    public sealed class Runnable : Object, IRunnable
-    {
-        readonly Action handler;
-
-        public Runnable(Action handler) { this.handler = handler; }
-
-        public void Run() { handler(); }
-    }
-}
 
 namespace Android.Net
 {
@@ -94,21 +63,5 @@ namespace Android.Accounts
     [Register("android/accounts/Account", DoNotGenerateAcw = true)]
     public class Account : Java.Lang.Object
     {
-    }
-}
-
-namespace Android.Runtime
-{
-    [AttributeUsage(AttributeTargets.Assembly)]
-    public sealed class ResourceDesignerAttribute : Attribute
-    {
-        public ResourceDesignerAttribute(string fullName) { }
-
-        public bool IsApplication { get; set; }
-    }
-
-    public static class ResourceIdManager
-    {
-        public static void UpdateIdValues() { }
     }
 }
