@@ -14,6 +14,7 @@ using MvvmCross;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
@@ -38,16 +39,6 @@ namespace MomApp.Core.Tests
             }
 
             return File.ReadAllText(Path.Combine(dir.FullName, "stubs", "Backend", name));
-        }
-
-        private static async Task Until(Func<bool> condition)
-        {
-            for (var i = 0; i < 100 && !condition(); i++)
-            {
-                await Task.Delay(100);
-            }
-
-            Assert.True(condition());
         }
 
         [Fact]

@@ -13,6 +13,7 @@ using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using Xunit;
+using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
@@ -30,28 +31,6 @@ namespace MomApp.Core.Tests
 
         // The navigation service of the app started last.
         private static IMvxNavigationService Navigation => TestApp.Resolve<IMvxNavigationService>();
-
-        private static TestPresenter Presenter => TestApp.Presenter;
-
-        private static TestDevice Device => TestApp.Device;
-
-        private static async Task<T> Open<T>() where T : class, IMvxViewModel
-        {
-            await Navigation.Navigate<T>();
-            return Presenter.Last<T>();
-        }
-
-        private static Task Until(Func<bool> condition) => Until(() => Task.FromResult(condition()));
-
-        private static async Task Until(Func<Task<bool>> condition)
-        {
-            for (var i = 0; i < 100 && !await condition(); i++)
-            {
-                await Task.Delay(100);
-            }
-
-            Assert.True(await condition());
-        }
 
         // A new user who has matched the given seeded moms, on the chat list once it has loaded.
         private static async Task<ChatsViewModel> MatchAndOpenChats(params string[] moms)

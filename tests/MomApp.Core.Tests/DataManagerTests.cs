@@ -12,6 +12,7 @@ using MomApp.Core.Services.WebServices;
 using MomApp.Core.Services.WebServices.DataContract;
 using MomApp.Core.ViewModels;
 using Xunit;
+using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
@@ -30,12 +31,10 @@ namespace MomApp.Core.Tests
             _settings = TestApp.Resolve<IUserSettings>();
         }
 
-        private static T Get<T>() where T : class => TestApp.Resolve<T>();
-
         [Fact]
         public async Task ProviderLogin_RegistersAnUnknownUserOnce_AndFailsOnABadToken()
         {
-            var auth = Get<IInternalAuthDataManager>();
+            var auth = Resolve<IInternalAuthDataManager>();
             var externalToken = "ok:" + Guid.NewGuid().ToString("N");
 
             Assert.True(await auth.ObtainInternalTokenAsync("ok", externalToken));
@@ -43,7 +42,7 @@ namespace MomApp.Core.Tests
             Assert.True(_settings.IsNewUser && _settings.IsNeedCreateProfile && _settings.IsNeedAddChildren && _settings.IsNeedAddInterests);
             Assert.False(_settings.TestUserIsLogin);
 
-            await Get<IProfileManager>().UpdateBriefProfile("Вера", string.Empty, Gender.Female);
+            await Resolve<IProfileManager>().UpdateBriefProfile("Вера", string.Empty, Gender.Female);
             Assert.True(await auth.ObtainInternalTokenAsync("ok", externalToken));
             Assert.Equal(userId, _settings.UserId);
             Assert.False(_settings.IsNeedCreateProfile);
@@ -57,10 +56,10 @@ namespace MomApp.Core.Tests
         public async Task Profile_BriefProfileAndBiography_AreSavedAndReadBack()
         {
             await TestApp.LogInNewUser();
-            var profileManager = Get<IProfileManager>();
+            var profileManager = Resolve<IProfileManager>();
 
             await profileManager.UpdateBriefProfile("Мария", string.Empty, Gender.Female);
-            await Get<IProfileService>().UpsertBiography("Люблю \"кофе\" и прогулки");
+            await Resolve<IProfileService>().UpsertBiography("Люблю \"кофе\" и прогулки");
             await profileManager.LoadProfile();
 
             var profile = await profileManager.GetProfile();
@@ -73,10 +72,10 @@ namespace MomApp.Core.Tests
         public async Task Profile_AvatarAndPhotos_AreUploadedAndDeleted()
         {
             await TestApp.LogInNewUser();
-            var profileService = Get<IProfileService>();
+            var profileService = Resolve<IProfileService>();
             var jpeg = new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3 };
 
-            var avatar = await Get<IProfileManager>().LoadAvatar(jpeg, "avatar", "avatar.jpg");
+            var avatar = await Resolve<IProfileManager>().LoadAvatar(jpeg, "avatar", "avatar.jpg");
             await profileService.UploadPhoto(jpeg, "photo", "1.jpg");
             var photos = await profileService.UploadPhoto(jpeg, "photo", "2.jpg");
 
@@ -96,7 +95,7 @@ namespace MomApp.Core.Tests
         public async Task Children_AreSavedAndReadBack()
         {
             await TestApp.LogInNewUser();
-            var childrenDataManager = Get<IChildrenDataManager>();
+            var childrenDataManager = Resolve<IChildrenDataManager>();
 
             await childrenDataManager.UpsertChildren(new List<Child>
             {
@@ -113,9 +112,9 @@ namespace MomApp.Core.Tests
         public async Task InterestsOfAnotherMom_AreMappedToTheirNumbers()
         {
             await TestApp.LogInNewUser();
-            var interestsDataManager = Get<IInterestsDataManager>();
+            var interestsDataManager = Resolve<IInterestsDataManager>();
 
-            var anna = await Get<IFeedDataManager>().GetMomsProfile(Anna);
+            var anna = await Resolve<IFeedDataManager>().GetMomsProfile(Anna);
             Assert.Equal(new[] { 1, 2, 15, 31 }, anna.Interests.Select(i => interestsDataManager.GetIdFromGuid(i.Id)));
         }
 
@@ -123,7 +122,7 @@ namespace MomApp.Core.Tests
         public async Task NotificationSettings_AreSavedAndReadBack()
         {
             await TestApp.LogInNewUser();
-            var notificationDataManager = Get<INotificationDataManager>();
+            var notificationDataManager = Resolve<INotificationDataManager>();
 
             await notificationDataManager.SetSettings(new NotificationSettings { ShowMatches = false, ShowMessages = true });
 
@@ -136,7 +135,7 @@ namespace MomApp.Core.Tests
         public async Task Feed_FollowsTheFilterSettings_AndHandsOutCachedMomsFirst()
         {
             await TestApp.LogInNewUser();
-            var feed = Get<IFeedDataManager>();
+            var feed = Resolve<IFeedDataManager>();
             // Where Dmitry lives, so he is the nearest (the back end keeps users from earlier runs).
             var location = new Location { Latitude = 55.733, Longitude = 37.585 };
 
@@ -160,8 +159,8 @@ namespace MomApp.Core.Tests
         public async Task Like_OfAMomWhoLikesBack_MakesAChat_AndTheCacheServesUntilReloaded()
         {
             await TestApp.LogInNewUser();
-            var feed = Get<IFeedDataManager>();
-            var chats = Get<IChatsDataManager>();
+            var feed = Resolve<IFeedDataManager>();
+            var chats = Resolve<IChatsDataManager>();
 
             await feed.LikeMom(Anna);
             Assert.Equal(new[] { Anna }, (await chats.GetChats(true)).Select(c => c.UserId));
@@ -175,9 +174,9 @@ namespace MomApp.Core.Tests
         public async Task BanAndDeleteChat_HideTheChats()
         {
             await TestApp.LogInNewUser();
-            var feed = Get<IFeedDataManager>();
-            var chats = Get<IChatsDataManager>();
-            var ban = Get<IBanDataManager>();
+            var feed = Resolve<IFeedDataManager>();
+            var chats = Resolve<IChatsDataManager>();
+            var ban = Resolve<IBanDataManager>();
             await feed.LikeMom(Anna);
             await feed.LikeMom(Olga);
 
@@ -195,7 +194,7 @@ namespace MomApp.Core.Tests
             var userId = await TestApp.LogInNewUser();
             _settings.InternalToken = "expired";
 
-            await Get<IProfileManager>().LoadProfile();
+            await Resolve<IProfileManager>().LoadProfile();
 
             Assert.NotNull(_settings.Profile);
             Assert.NotEqual("expired", _settings.InternalToken);
@@ -209,7 +208,7 @@ namespace MomApp.Core.Tests
             _settings.InternalToken = "expired";
             TestApp.Social["vk"].Logout();
 
-            await Record.ExceptionAsync(() => Get<IChildrenDataManager>().GetChildren());
+            await Record.ExceptionAsync(() => Resolve<IChildrenDataManager>().GetChildren());
 
             Assert.Empty(_settings.InternalToken);
             Assert.Empty(_settings.UserId);

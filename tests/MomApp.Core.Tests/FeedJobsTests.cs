@@ -13,6 +13,7 @@ using MvvmCross;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using Xunit;
+using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
@@ -30,18 +31,8 @@ namespace MomApp.Core.Tests
             _settings = TestApp.Resolve<IUserSettings>();
         }
 
-        private static TestPresenter Presenter => TestApp.Presenter;
-
         // The seeded users 10000000-...-0000000000NN (stubs/Backend/moms.json).
         private static string Seeded(int n) => $"10000000-0000-0000-0000-0000000000{n:00}";
-
-        private static TestDevice Device => TestApp.Device;
-
-        private async Task<T> Open<T>() where T : class, IMvxViewModel
-        {
-            await _navigation.Navigate<T>();
-            return Presenter.Last<T>();
-        }
 
         private static bool Called(string call)
         {
@@ -49,16 +40,6 @@ namespace MomApp.Core.Tests
             {
                 return Device.Calls.Contains(call);
             }
-        }
-
-        private static async Task Until(Func<bool> condition)
-        {
-            for (var i = 0; i < 100 && !condition(); i++)
-            {
-                await Task.Delay(100);
-            }
-
-            Assert.True(condition());
         }
 
         [Fact]

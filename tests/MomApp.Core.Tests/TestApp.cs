@@ -5,6 +5,7 @@
 //   var userId = await TestApp.LogInNewUser();        // new user, signed in with "vk:<name>"
 //   await TestApp.LogInAs(userId);                    // test login by user id
 //   TestApp.Resolve<IFeedDataManager>(), TestApp.Presenter.Shown, TestApp.Device.Calls, ...
+//   await TestApp.Open<NewsViewModel>(); await TestApp.Until(() => ...);   // test files import TestApp with using static
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +19,7 @@ using MomApp.Core.Services;
 using MvvmCross;
 using MvvmCross.Core;
 using MvvmCross.IoC;
+using MvvmCross.Navigation;
 using MvvmCross.Presenters;
 using MvvmCross.ViewModels;
 using Xunit;
@@ -80,6 +82,26 @@ namespace MomApp.Core.Tests
         }
 
         public static T Resolve<T>() where T : class => Mvx.IoCProvider.Resolve<T>();
+
+        // Navigates to T through the navigation service of the app started last; returns the view model shown.
+        public static async Task<T> Open<T>() where T : class, IMvxViewModel
+        {
+            await Resolve<IMvxNavigationService>().Navigate<T>();
+            return Presenter.Last<T>();
+        }
+
+        // Waits up to ten seconds for the condition, then asserts it.
+        public static Task Until(Func<bool> condition) => Until(() => Task.FromResult(condition()));
+
+        public static async Task Until(Func<Task<bool>> condition)
+        {
+            for (var i = 0; i < 100 && !await condition(); i++)
+            {
+                await Task.Delay(100);
+            }
+
+            Assert.True(await condition());
+        }
 
         // Signs a new user up and in with the provider token "<provider>:<name>"; returns its user id.
         public static async Task<string> LogInNewUser(string provider = "vk")

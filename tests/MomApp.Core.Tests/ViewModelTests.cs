@@ -13,6 +13,7 @@ using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using Xunit;
+using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
@@ -28,24 +29,6 @@ namespace MomApp.Core.Tests
         {
             TestApp.Start();
             _navigation = TestApp.Resolve<IMvxNavigationService>();
-        }
-
-        private static TestPresenter Presenter => TestApp.Presenter;
-
-        private async Task<T> Open<T>() where T : class, IMvxViewModel
-        {
-            await _navigation.Navigate<T>();
-            return Presenter.Last<T>();
-        }
-
-        private static async Task Until(Func<bool> condition)
-        {
-            for (var i = 0; i < 100 && !condition(); i++)
-            {
-                await Task.Delay(100);
-            }
-
-            Assert.True(condition());
         }
 
         [Fact]
