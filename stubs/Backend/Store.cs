@@ -211,13 +211,10 @@ namespace Backend
             throw new StoreException(401, "Authorization has been denied for this request.");
         }
 
+        // Hides the user from the others at once; the account and its session stay.
         public void Deactivate(User user)
         {
             user.Deactivated = true;
-            foreach (var token in _tokens.Where(t => t.Value.UserId == user.Id).Select(t => t.Key).ToList())
-            {
-                _tokens.Remove(token);
-            }
         }
 
         public User Get(string id) =>

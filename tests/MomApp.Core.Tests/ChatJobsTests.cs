@@ -279,6 +279,9 @@ namespace MomApp.Core.Tests
 
             await Until(() => Presenter.Last<LoginViewModel>() != null);
             Assert.Empty(TestApp.Resolve<IUserSettings>().UserId);
+            // Login covers the settings screen, which saves the notification settings, then sends its analytics.
+            settings.ViewDisappeared();
+            await Until(() => Device.Calls.Contains("Event SettingsAgeMax Age=" + settings.MaxAge.ToString("####")));
             await TestApp.LogInAs(other);
             await Until(async () => (await feed().GetMoms(spot)).All(m => m.ServerId != leaving));
         }
