@@ -67,20 +67,6 @@ async Task<string> Text(HttpContext ctx)
     return await reader.ReadToEndAsync();
 }
 
-// A raw JSON string body such as "\"<id>\"" (the core's 401 retry quotes it twice).
-async Task<string> JsonText(HttpContext ctx)
-{
-    var text = (await Text(ctx)).Trim();
-    try
-    {
-        return JsonSerializer.Deserialize<string>(text) ?? "";
-    }
-    catch (JsonException)
-    {
-        return text.Trim('"');
-    }
-}
-
 async Task<T> Body<T>(HttpContext ctx)
 {
     try
@@ -154,12 +140,12 @@ web.MapGet("api/feed/next", (HttpContext ctx) => Call(ctx, me => Feed(ctx, me, t
 web.MapGet("api/feed/map", (HttpContext ctx) => Call(ctx, me => Feed(ctx, me, false)));
 web.MapPost("api/feed/like", async (HttpContext ctx) =>
 {
-    var id = await JsonText(ctx);
+    var id = await Body<string>(ctx);
     return Call(ctx, me => new { IsMatch = store.Like(me, store.Get(id)) });
 });
 web.MapPost("api/feed/dislike", async (HttpContext ctx) =>
 {
-    var id = await JsonText(ctx);
+    var id = await Body<string>(ctx);
     return Call(ctx, me =>
     {
         store.Dislike(me, store.Get(id));
@@ -184,7 +170,7 @@ web.MapPut("api/profile/brief", async (HttpContext ctx) =>
 });
 web.MapPut("api/profile/biography", async (HttpContext ctx) =>
 {
-    var bio = await JsonText(ctx);
+    var bio = await Body<string>(ctx);
     return Call(ctx, me => me.Bio = bio);
 });
 web.MapPost("api/profile/avatar", async (HttpContext ctx) =>
@@ -203,7 +189,7 @@ web.MapPost("api/profile/photos", async (HttpContext ctx) =>
 });
 web.MapDelete("api/profile/photos", async (HttpContext ctx) =>
 {
-    var url = await JsonText(ctx);
+    var url = await Body<string>(ctx);
     return Call(ctx, me =>
     {
         store.DeletePhoto(me, url);
@@ -249,7 +235,7 @@ web.MapGet("api/Chats/emotionalSupport", (HttpContext ctx) => Call(ctx, me =>
     store.View(store.BotChat(me, store.Users.Values.First(u => u.EmotionalSupport)), me)));
 web.MapPost("api/match/markAsRead", async (HttpContext ctx) =>
 {
-    var id = await JsonText(ctx);
+    var id = await Body<string>(ctx);
     return Call(ctx, me =>
     {
         var chat = store.ChatBetween(me, store.Get(id)) ?? throw new StoreException(404, "Match not found");

@@ -199,6 +199,11 @@ namespace MomApp.Core.Tests
             Assert.NotNull(_settings.Profile);
             Assert.NotEqual("expired", _settings.InternalToken);
             Assert.Equal(userId, _settings.UserId);
+
+            // A like repeated after the refresh sends the same id: Anna likes back, so it makes the chat.
+            _settings.InternalToken = "expired";
+            await Resolve<IFeedDataManager>().LikeMom(Anna);
+            Assert.Equal(new[] { Anna }, (await Resolve<IChatsDataManager>().GetChats(true)).Select(c => c.UserId));
         }
 
         [Fact]

@@ -104,8 +104,7 @@ namespace MomApp.Core.Services.WebServices
         public async Task<LikeMomResponse> LikeMomAsync(string id)
         {
             var url = $"{Host}api/feed/like";
-            id = "\"" + id + "\"";
-            var response = await _webRequest.PostAsync(url, id);
+            var response = await _webRequest.PostAsync(url, "\"" + id + "\"");
 
             switch (response.StatusCode)
             {
@@ -133,8 +132,7 @@ namespace MomApp.Core.Services.WebServices
         public async Task<LikeMomResponse> DislikeMomAsync(string id)
         {
             var url = $"{Host}api/feed/dislike";
-            id = "\"" + id + "\"";
-            var response = await _webRequest.PostAsync(url, id);
+            var response = await _webRequest.PostAsync(url, "\"" + id + "\"");
 
             switch (response.StatusCode)
             {
