@@ -1,6 +1,5 @@
 // Stand-in for the app's back end: the in-memory store behind webapi.example (users and their sign-in,
 // feed, likes and matches, chats and messages, photos, settings, bans) and the data files it starts from.
-using System.IO.Compression;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -125,7 +124,6 @@ namespace Backend
             Interests = Load<List<Interest>>("interests.json");
             News = Load<List<News>>("news.json").OrderByDescending(n => n.Published, StringComparer.Ordinal).ToList();
             Wall = Load<List<WallPost>>("wall.json");
-            var n = 0;
             foreach (var user in Load<List<User>>("moms.json"))
             {
                 Users[user.Id] = user;
@@ -135,7 +133,7 @@ namespace Backend
                 }
                 for (var i = 0; i < user.Photos; i++)
                 {
-                    var url = AddPhoto(Png(128, Palette[n++ % Palette.Length]), "png");
+                    var url = AddPhoto(Placeholder, "png");
                     if (i == 0) user.ImageUrl = url; else user.PhotoUrls.Add(url);
                 }
             }
@@ -427,69 +425,7 @@ namespace Backend
             Photos.Remove(url.Substring(url.LastIndexOf('/') + 1));
         }
 
-        // Pictures for the seeded users: a light figure on a coloured square, written as a PNG.
-        private static readonly uint[] Palette = { 0xE57373, 0xF06292, 0xBA68C8, 0x9575CD, 0x7986CB, 0x64B5F6, 0x4DB6AC, 0x81C784, 0xFFB74D, 0xA1887F };
-
-        private static byte[] Png(int size, uint rgb)
-        {
-            var raw = new byte[size * (size * 3 + 1)];
-            for (var y = 0; y < size; y++)
-            {
-                for (var x = 0; x < size; x++)
-                {
-                    double dx = x - size / 2.0, head = y - size * 0.38, body = y - size * 1.0;
-                    var light = dx * dx + head * head < size * size * 0.03 || dx * dx + body * body < size * size * 0.16;
-                    var p = y * (size * 3 + 1) + 1 + x * 3;
-                    for (var c = 0; c < 3; c++)
-                    {
-                        var v = (byte)(rgb >> (16 - 8 * c));
-                        raw[p + c] = light ? (byte)((v + 255 * 3) / 4) : v;
-                    }
-                }
-            }
-            using var zipped = new MemoryStream();
-            using (var z = new ZLibStream(zipped, CompressionLevel.Optimal))
-            {
-                z.Write(raw);
-            }
-            var ihdr = new byte[13];
-            BigEndian(ihdr, 0, (uint)size);
-            BigEndian(ihdr, 4, (uint)size);
-            ihdr[8] = 8;
-            ihdr[9] = 2;
-            using var png = new MemoryStream();
-            png.Write(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A });
-            Chunk(png, "IHDR", ihdr);
-            Chunk(png, "IDAT", zipped.ToArray());
-            Chunk(png, "IEND", Array.Empty<byte>());
-            return png.ToArray();
-        }
-
-        private static void Chunk(Stream s, string type, byte[] data)
-        {
-            var b = new byte[data.Length + 12];
-            BigEndian(b, 0, (uint)data.Length);
-            System.Text.Encoding.ASCII.GetBytes(type, 0, 4, b, 4);
-            data.CopyTo(b, 8);
-            var crc = 0xFFFFFFFFu;
-            for (var i = 4; i < data.Length + 8; i++)
-            {
-                crc ^= b[i];
-                for (var k = 0; k < 8; k++)
-                {
-                    crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
-                }
-            }
-            BigEndian(b, data.Length + 8, ~crc);
-            s.Write(b);
-        }
-
-        private static void BigEndian(byte[] b, int at, uint v)
-        {
-            for (var i = 0; i < 4; i++)
-            {
-                b[at + i] = (byte)(v >> (24 - 8 * i));
-            }
-        }
+        // The seeded users' pictures: one plain placeholder, a single-pixel PNG.
+        private static readonly byte[] Placeholder = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGN4WlwMAAQMAcyQvNF3AAAAAElFTkSuQmCC");
     }
 }

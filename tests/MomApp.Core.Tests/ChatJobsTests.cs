@@ -17,7 +17,7 @@ using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
-    // The children, chat, settings and emotional-support jobs (contract.md C17-C36) through the view
+    // The children, chat, settings and emotional-support jobs through the view
     // models the navigation service of a started App builds, against the back end (stubs/Backend).
     public class ChatJobsTests
     {

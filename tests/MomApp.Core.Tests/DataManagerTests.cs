@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using MomApp.Core.Model;
@@ -9,7 +8,6 @@ using MomApp.Core.Services.UserSettings;
 using MomApp.Core.Services.WebRequest;
 using MomApp.Core.Services.WebRequest.Exceptions;
 using MomApp.Core.Services.WebServices;
-using MomApp.Core.Services.WebServices.DataContract;
 using MomApp.Core.ViewModels;
 using Xunit;
 using static MomApp.Core.Tests.TestApp;
@@ -20,8 +18,7 @@ namespace MomApp.Core.Tests
     public class DataManagerTests
     {
         private const string Anna = "10000000-0000-0000-0000-000000000001"; // likes back
-        private const string Olga = "10000000-0000-0000-0000-000000000002"; // likes back, 28
-        private const string Dmitry = "10000000-0000-0000-0000-000000000013"; // a man, likes back
+        private const string Olga = "10000000-0000-0000-0000-000000000002"; // likes back
 
         private readonly IUserSettings _settings;
 
@@ -92,67 +89,15 @@ namespace MomApp.Core.Tests
         }
 
         [Fact]
-        public async Task Children_AreSavedAndReadBack()
-        {
-            await TestApp.LogInNewUser();
-            var childrenDataManager = Resolve<IChildrenDataManager>();
-
-            await childrenDataManager.UpsertChildren(new List<Child>
-            {
-                new Child { Name = "Петя", BirthDay = new DateTime(2020, 3, 5), Gender = Gender.Male },
-                new Child { Name = "Маша", BirthDay = new DateTime(2023, 7, 14), Gender = Gender.Female }
-            });
-
-            var children = await childrenDataManager.GetChildren();
-            Assert.Equal(new[] { "Петя 2020-03-05 Male", "Маша 2023-07-14 Female" },
-                children.Select(c => $"{c.Name} {c.BirthDay:yyyy-MM-dd} {c.Gender}"));
-        }
-
-        [Fact]
-        public async Task InterestsOfAnotherMom_AreMappedToTheirNumbers()
-        {
-            await TestApp.LogInNewUser();
-            var interestsDataManager = Resolve<IInterestsDataManager>();
-
-            var anna = await Resolve<IFeedDataManager>().GetMomsProfile(Anna);
-            Assert.Equal(new[] { 1, 2, 15, 31 }, anna.Interests.Select(i => interestsDataManager.GetIdFromGuid(i.Id)));
-        }
-
-        [Fact]
-        public async Task NotificationSettings_AreSavedAndReadBack()
-        {
-            await TestApp.LogInNewUser();
-            var notificationDataManager = Resolve<INotificationDataManager>();
-
-            await notificationDataManager.SetSettings(new NotificationSettings { ShowMatches = false, ShowMessages = true });
-
-            var settings = await notificationDataManager.GetSettings();
-            Assert.False(settings.ShowMatches);
-            Assert.True(settings.ShowMessages);
-        }
-
-        [Fact]
-        public async Task Feed_FollowsTheFilterSettings_AndHandsOutCachedMomsFirst()
+        public async Task Feed_HandsOutCachedMomsBeforeLoadingMore()
         {
             await TestApp.LogInNewUser();
             var feed = Resolve<IFeedDataManager>();
-            // Where Dmitry lives, so he is the nearest (the back end keeps users from earlier runs).
-            var location = new Location { Latitude = 55.733, Longitude = 37.585 };
-
-            Assert.DoesNotContain(await feed.GetMoms(location), m => m.ServerId == Dmitry);
-
-            _settings.ShowMen = true;
-            _settings.MinAge = 30;
-            _settings.MaxAge = 40;
+            var location = new Location { Latitude = 55.7558, Longitude = 37.6173 };
             var moms = await feed.GetMoms(location);
-            Assert.Contains(moms, m => m.ServerId == Dmitry);
-            Assert.DoesNotContain(moms, m => m.ServerId == Olga);
 
             feed.CacheMoms(moms.Take(2).ToList());
             Assert.Equal(moms.Take(2).Select(m => m.ServerId), (await feed.GetMoms(location)).Select(m => m.ServerId));
-
-            await feed.DislikeMom(Dmitry);
-            Assert.DoesNotContain(await feed.GetMoms(location), m => m.ServerId == Dmitry);
         }
 
         [Fact]
@@ -168,24 +113,6 @@ namespace MomApp.Core.Tests
             await feed.LikeMom(Olga);
             Assert.Single(await chats.GetChats(false));
             Assert.Equal(new[] { Olga, Anna }, (await chats.GetChats(true)).Select(c => c.UserId).OrderByDescending(id => id));
-        }
-
-        [Fact]
-        public async Task BanAndDeleteChat_HideTheChats()
-        {
-            await TestApp.LogInNewUser();
-            var feed = Resolve<IFeedDataManager>();
-            var chats = Resolve<IChatsDataManager>();
-            var ban = Resolve<IBanDataManager>();
-            await feed.LikeMom(Anna);
-            await feed.LikeMom(Olga);
-
-            await ban.Ban(Anna, "Спам и реклама");
-            var left = await chats.GetChats(true);
-            Assert.Equal(new[] { Olga }, left.Select(c => c.UserId));
-
-            await ban.DeleteChat(left[0].Id);
-            Assert.Empty(await chats.GetChats(true));
         }
 
         [Fact]

@@ -17,8 +17,8 @@ using static MomApp.Core.Tests.TestApp;
 
 namespace MomApp.Core.Tests
 {
-    // The start, wizard and feed jobs (contract C2, C5-C11, C13, C14, C29) through the view models as
-    // the navigation service of a started App builds them, against the back end (stubs/Backend).
+    // The start, wizard and feed jobs through the view models as the navigation service of a started
+    // App builds them, against the back end (stubs/Backend).
     public class FeedJobsTests
     {
         private readonly IMvxNavigationService _navigation;
