@@ -462,16 +462,19 @@ namespace MomApp.Droid
 		{
 			
 			// aapt resource value: 0x7F040000
-			public const int app_name = 2130968576;
+			public const int app_center_secret = 2130968576;
 			
 			// aapt resource value: 0x7F040001
-			public const int facebook_app_id = 2130968577;
+			public const int app_name = 2130968577;
 			
 			// aapt resource value: 0x7F040002
-			public const int ok_app_id = 2130968578;
+			public const int facebook_app_id = 2130968578;
 			
 			// aapt resource value: 0x7F040003
-			public const int ok_app_key = 2130968579;
+			public const int ok_app_id = 2130968579;
+			
+			// aapt resource value: 0x7F040004
+			public const int ok_app_key = 2130968580;
 			
 			static String()
 			{

@@ -12,6 +12,7 @@ using MvvmCross;
 using MvvmCross.Binding.Bindings.Target.Construction;
 using MvvmCross.Converters;
 using MvvmCross.Droid.Support.V7.AppCompat;
+using MvvmCross.Presenters;
 
 namespace MomApp.Droid
 {
@@ -39,6 +40,11 @@ namespace MomApp.Droid
             Mvx.IoCProvider.RegisterType<IFakeSocialManager, AndroidFakeSocialManager>();
 
             base.InitializeFirstChance();
+        }
+
+        protected override IMvxViewPresenter CreateViewPresenter()
+        {
+            return new AppViewPresenter();
         }
 
         protected override void FillValueConverters(IMvxValueConverterRegistry registry)

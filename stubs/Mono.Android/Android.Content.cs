@@ -71,6 +71,7 @@ namespace Android.Content
     [Flags]
     public enum ActivityFlags
     {
+        ClearTask = 32768,
         NewTask = 268435456,
     }
 

@@ -1,7 +1,7 @@
 // Stands in for MvvmCross's Android support-library views and start (packages
 // MvvmCross.Droid.Support.V7.AppCompat, .V4 and .V7.RecyclerView, not served here): the AppCompat
-// activity and fragment that carry a view model, the RecyclerView that lists one, and the application
-// and setup base that start the app. The application runs its setup when Android creates it; the
+// activity and fragment that carry a view model, the RecyclerView that lists one, the AppCompat
+// presenter, and the application and setup base that start the app. The application runs its setup when Android creates it; the
 // views have plain bodies (no view model is loaded or bound here).
 using System;
 using Android.App;
@@ -25,6 +25,10 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
             get => (TViewModel)base.ViewModel;
             set => base.ViewModel = value;
         }
+    }
+
+    public class MvxAppCompatViewPresenter : MvvmCross.Platforms.Android.Presenters.MvxAndroidViewPresenter
+    {
     }
 
     public abstract class MvxAppCompatSetup<TApplication> : MvxAndroidSetup where TApplication : MvxApplication, new()

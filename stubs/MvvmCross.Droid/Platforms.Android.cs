@@ -1,9 +1,10 @@
 // Stands in for MvvmCross's Android platform (package MvvmCross for MonoAndroid, not served here):
 // the Android target binding base, BindingInflate, the fragment presentation attribute, the view
 // presenter and the setup. The setup runs the order a real one does (platform services, framework
-// services, App.Initialize, converters, target bindings); the presenter and BindingInflate have plain
-// bodies: no activity is started and no layout inflated here.
+// services, App.Initialize, converters, target bindings); the presenter only makes the intent for each
+// request and BindingInflate has a plain body: no activity is started and no layout inflated here.
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Views;
@@ -52,13 +53,34 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
     }
 }
 
+namespace MvvmCross.ViewModels
+{
+    // What the presenter is asked to show; here only the presentation values.
+    public class MvxViewModelRequest
+    {
+        public MvxViewModelRequest(IMvxBundle presentationBundle)
+        {
+            PresentationValues = presentationBundle?.Data;
+        }
+
+        public IDictionary<string, string> PresentationValues { get; }
+    }
+}
+
 namespace MvvmCross.Platforms.Android.Presenters
 {
     public class MvxAndroidViewPresenter : IMvxViewPresenter
     {
+        // Makes the intent for the request, which a real presenter starts its activity with.
         public Task Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
         {
+            CreateIntentForRequest(new MvxViewModelRequest(presentationBundle));
             return Task.CompletedTask;
+        }
+
+        protected virtual Intent CreateIntentForRequest(MvxViewModelRequest request)
+        {
+            return new Intent();
         }
 
         public Task<bool> Close(IMvxViewModel viewModel)

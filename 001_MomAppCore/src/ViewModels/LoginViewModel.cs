@@ -12,6 +12,8 @@ namespace MomApp.Core.ViewModels
     {
         private readonly IFeatureSettings _featureSettings;
         private readonly IFakeSocialManager _fakeSocialManager;
+        private string _testUserId;
+        private IMvxAsyncCommand _testLoginCommand;
 
         public LoginViewModel(IWizardNavigator wizardNavigator,
             IUserSettings userSettings,
@@ -40,7 +42,16 @@ namespace MomApp.Core.ViewModels
             _fakeSocialManager = fakeSocialManager;
         }
 
-        public string TestUserId { get; set; }
+        // The test-login button takes its Enabled from TestLoginCommand, so a new id announces a change of CanExecute.
+        public string TestUserId
+        {
+            get => _testUserId;
+            set
+            {
+                _testUserId = value;
+                TestLoginCommand.RaiseCanExecuteChanged();
+            }
+        }
 
         public IMvxAsyncCommand FacebookLoginCommand =>
             new MvxAsyncCommand(() => Login(FacebookManager, FacebookManager.Login), () => _featureSettings.IsFacebookLoginEnabled);
@@ -54,9 +65,9 @@ namespace MomApp.Core.ViewModels
         public IMvxAsyncCommand GoogleLoginCommand =>
             new MvxAsyncCommand(() => Login(GoogleManager, GoogleManager.Login), () => _featureSettings.IsGoogleLoginEnabled);
 
-        public IMvxAsyncCommand TestLoginCommand =>
+        public IMvxAsyncCommand TestLoginCommand => _testLoginCommand ?? (_testLoginCommand =
             new MvxAsyncCommand(() => Login(_fakeSocialManager, () => _fakeSocialManager.Login(TestUserId)),
-                () => _featureSettings.IsFakeLoginEnabled && !string.IsNullOrEmpty(TestUserId));
+                () => _featureSettings.IsFakeLoginEnabled && !string.IsNullOrEmpty(TestUserId)));
 
         // The manager the user signs in with serves the session, as SplashViewModel registers it;
         // its LoginSucceeded ends in OnLoginSucceeded.

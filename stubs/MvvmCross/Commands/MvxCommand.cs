@@ -9,6 +9,8 @@ namespace MvvmCross.Commands
     public interface IMvxCommand : ICommand
     {
         void Execute();
+
+        void RaiseCanExecuteChanged();
     }
 
     public interface IMvxCommand<in T> : IMvxCommand
@@ -20,10 +22,12 @@ namespace MvvmCross.Commands
         Task ExecuteAsync(object parameter = null);
     }
 
-    // Nothing here announces a change of CanExecute.
+    // Announces a change of CanExecute when the view model raises it.
     public abstract class MvxCommandBase
     {
-        public event EventHandler CanExecuteChanged { add { } remove { } }
+        public event EventHandler CanExecuteChanged;
+
+        public void RaiseCanExecuteChanged() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
     }
 
     public class MvxCommand : MvxCommandBase, IMvxCommand
