@@ -93,7 +93,7 @@ namespace MomApp.Core.Tests
         {
             await TestApp.LogInNewUser();
             var feed = Resolve<IFeedDataManager>();
-            var location = new Location { Latitude = 55.7558, Longitude = 37.6173 };
+            var location = Device.UserLocation;
             var moms = await feed.GetMoms(location);
 
             feed.CacheMoms(moms.Take(2).ToList());
