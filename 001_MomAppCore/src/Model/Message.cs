@@ -51,7 +51,7 @@ namespace MomApp.Core.Model
 
         public override int GetHashCode()
         {
-            return Id.GetHashCode() ^ Text.GetHashCode();
+            return (Id?.GetHashCode() ?? 0) ^ (Text?.GetHashCode() ?? 0);
         }
     }
 }
