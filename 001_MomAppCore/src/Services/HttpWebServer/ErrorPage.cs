@@ -17,7 +17,7 @@ namespace MomApp.Core.Services.HttpWebServer
 
         private string GetMessageAsHtml()
         {
-            return Message.Replace("\n", "<br>");
+            return System.Net.WebUtility.HtmlEncode(Message).Replace("\n", "<br>");
         }
     }
 }
