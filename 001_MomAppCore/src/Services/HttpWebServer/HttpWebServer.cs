@@ -82,7 +82,20 @@ namespace MomApp.Core.Services.HttpWebServer
                 return;
             }
 
-            var context = listener.EndGetContext(asyncResult);
+            HttpListenerContext context;
+            try
+            {
+                context = listener.EndGetContext(asyncResult);
+            }
+            catch (Exception e)
+            {
+                if (!_isStopping)
+                {
+                    _logger.LogError(e);
+                }
+
+                return;
+            }
             try
             {
                 var requestContext = new RequestContext(context, this);
