@@ -40,7 +40,7 @@ namespace MomApp.Core.Services.HttpWebServer
                                                             "              <script type='text/javascript'>\r\n" +
                                                             "                document.getElementById('autoAupdate').checked = %isAutoRefresh%;\r\n     \r\n" +
                                                             "                function isAutoRefreshChecked()\r\n                {\r\n                    return document.getElementById('autoAupdate').checked;\r\n                }\r\n\r\n" +
-                                                            "                function refreshPageIfNeded()\r\n                {\r\n                    if (isAutoRefreshChecked)\r\n                        location.reload(true);\r\n                }\r\n\r\n" +
+                                                            "                function refreshPageIfNeded()\r\n                {\r\n                    if (isAutoRefreshChecked())\r\n                        location.reload(true);\r\n                }\r\n\r\n" +
                                                             "                if (%isAutoRefresh%)\r\n                {\r\n" +
                                                             "                    setTimeout('refreshPageIfNeded()', 1000);\r\n                }\r\n\r\n" +
                                                             "                function autoUpdateCheckboxClicked()\r\n                {\r\n" +
