@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 
 namespace MomApp.Core.Services.HttpWebServer
 {
@@ -29,8 +30,8 @@ namespace MomApp.Core.Services.HttpWebServer
                         continue;
                     }
 
-                    var parameterName = item.Substring(0, equalsIndex);
-                    var parameterValue = item.Substring(equalsIndex + 1);
+                    var parameterName = WebUtility.UrlDecode(item.Substring(0, equalsIndex));
+                    var parameterValue = WebUtility.UrlDecode(item.Substring(equalsIndex + 1));
 
                     if (parameterName.Length > 0 && parameterValue.Length > 0)
                     {
