@@ -1,6 +1,6 @@
 /*
  * Base for console responses. Render writes the status and content-type headers first, then gets
- * the subclass's text and converts it to ASCII bytes. It then writes those bytes to the output
+ * the subclass's text and converts it to UTF-8 bytes. It then writes those bytes to the output
  * stream together with a matching length. Subclasses supply only the status code, the content type
  * and the text.
  */
@@ -26,8 +26,8 @@ namespace MomApp.Core.Services.HttpWebServer
             RenderHeaders();
             var content = GetContent();
             var context = RequestContext.ListenerContext;
-            // The length is the byte count of the encoded content; with ASCII that is one byte per
-            // character of the text.
+            // The length is the byte count of the encoded content, which with UTF-8 may exceed the
+            // character count of the text.
             context.Response.ContentLength64 = content.Length;
             context.Response.AddHeader("Content-Length", content.Length.ToString());
             context.Response.OutputStream.Write(content, 0, content.Length);
@@ -36,7 +36,7 @@ namespace MomApp.Core.Services.HttpWebServer
         protected byte[] GetContent()
         {
             var content = GetTextContent();
-            return Encoding.ASCII.GetBytes(content);
+            return Encoding.UTF8.GetBytes(content);
         }
 
         protected virtual void RenderHeaders()
