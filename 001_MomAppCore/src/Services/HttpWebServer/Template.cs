@@ -64,7 +64,7 @@ namespace MomApp.Core.Services.HttpWebServer
 
             // Reads the embedded resource named in this call from the assembly that contains
             // Template.
-            using (Stream stream = assembly.GetManifestResourceStream("MomApp.Core.Services.HttpWebServer.default.html"))
+            using (Stream stream = assembly.GetManifestResourceStream("MomApp.Core.Services.HttpWebServer." + Path.GetFileName(templatePath)))
             using (StreamReader reader = new StreamReader(stream))
             {
                 return reader.ReadToEnd();
