@@ -43,6 +43,7 @@ namespace MomApp.Core.Services
         {
             if (state == NetworkState.Disconnected && !_noNetworkViewIsOpen)
             {
+                _noNetworkViewIsOpen = true;
                 var timer = new Timer(1000);
                 timer.Elapsed += TimerOnElapsed;
                 timer.Start();
@@ -57,10 +58,15 @@ namespace MomApp.Core.Services
                 _navigationService.Navigate<NoInternetViewModel>();
                 _noNetworkViewIsOpen = true;
             }
+            else
+            {
+                _noNetworkViewIsOpen = false;
+            }
         }
 
         public void Unsubscribe()
         {
+            _navigationService.AfterClose -= NavigationServiceOnAfterClose;
             _networkChecker.NetworkStatusChanged -= NetworkStatusChangedHandler;
         }
     }
