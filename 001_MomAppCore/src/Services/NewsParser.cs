@@ -45,7 +45,7 @@ namespace MomApp.Core.Services
                         dateString = node.SelectSingleNode(".//span[@class=\"rel_date rel_date_needs_update\"]")?.Attributes["abs_time"].Value;
                     }
 
-                    postText = HttpUtility.HtmlDecode(postText)
+                    postText = HttpUtility.HtmlDecode(postText ?? string.Empty)
                         .Replace("Показать полностью…", string.Empty);
                     dateString = HttpUtility.HtmlDecode(dateString);
                     Post post = new Post(postText, dateString);
