@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using MomApp.Core.Services.UserSettings;
 using MomApp.Core.Services.WebRequest;
@@ -23,7 +24,7 @@ namespace MomApp.Core.Services.WebServices
 
         public async Task Ban(string userId, string report)
         {
-            var url = $"{Host}api/Users/ban/{userId}?report={report}";
+            var url = $"{Host}api/Users/ban/{userId}?report={Uri.EscapeDataString(report ?? string.Empty)}";
             var requestBody = JsonConvert.SerializeObject(null);
             var response = await _webRequest.PostAsync(url, requestBody);
             switch (response.StatusCode)
