@@ -91,10 +91,10 @@ namespace MomApp.Core.Services.WebServices
 
                 ServicePointManager.DefaultConnectionLimit = 10;
 
+                _isStarted = true;
+
                 //Start connection
                 await _connection.Start();
-                
-                _isStarted = true;
             }
             catch (Exception e)
             {
@@ -177,7 +177,10 @@ namespace MomApp.Core.Services.WebServices
             }
             catch (Exception e)
             {
-                _unsentMessage.Add(message);
+                lock (_unsentMessage)
+                {
+                    _unsentMessage.Add(message);
+                }
                 _logger.LogError(e);
             }
         }
@@ -194,8 +197,12 @@ namespace MomApp.Core.Services.WebServices
                 return;
             }
 
-            var unsentMessage = new List<Message>(_unsentMessage);
-            _unsentMessage.Clear();
+            List<Message> unsentMessage;
+            lock (_unsentMessage)
+            {
+                unsentMessage = new List<Message>(_unsentMessage);
+                _unsentMessage.Clear();
+            }
             foreach (var message in unsentMessage)
             {
                 await SendMessage(message);
