@@ -54,6 +54,7 @@ namespace MomApp.Core.ViewModels
             catch (Exception e)
             {
                 Logger.LogError(e);
+                return;
             }
             _analytics.SendEvent($"OpenChatWith{PsychotherapistsName}");
             await _navigationService.Navigate<ChatViewModel, Chat>(_botChat);
