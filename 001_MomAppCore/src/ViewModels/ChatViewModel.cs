@@ -234,6 +234,10 @@ namespace MomApp.Core.ViewModels
             {
                 return;
             }
+            if (Messages == null)
+            {
+                Messages = new ObservableCollection<Message>();
+            }
             message.IsWithDate = Messages.Count == 0 || Messages[Messages.Count - 1].DatePosted.Date < message.DatePosted.Date;
 
             Messages.Add(message);
@@ -261,6 +265,10 @@ namespace MomApp.Core.ViewModels
             if (!_networkChecker.NetworkIsAvailable || string.IsNullOrEmpty(text))
             {
                 return;
+            }
+            if (Messages == null)
+            {
+                Messages = new ObservableCollection<Message>();
             }
             var message = new Message
             {
