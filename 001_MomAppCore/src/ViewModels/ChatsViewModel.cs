@@ -25,6 +25,7 @@ namespace MomApp.Core.ViewModels
         private readonly IRateAppService _rateAppService;
         private readonly IMvxMessenger _messenger;
         private readonly IPlatform _platform;
+        private readonly IChatService _chatService;
 
         private bool _chatsIsLoading;
         private bool _needLoadChats;
@@ -46,16 +47,19 @@ namespace MomApp.Core.ViewModels
             _userSettings = userSettings;
             _rateAppService = rateAppService;
             _platform = platform;
+            _chatService = chatService;
             
             _token = messenger.SubscribeOnMainThread<BanUserMessage>(BanUser);
             _token1 = messenger.SubscribeOnMainThread<DeleteChatMessage>(HideChat);
             
             _needLoadChats = true;
 
-            chatService.MessageReceived += message =>
-            {
-                LoadChatsWithoutCache();
-            };
+            chatService.MessageReceived += OnMessageReceived;
+        }
+
+        private void OnMessageReceived(object message)
+        {
+            LoadChatsWithoutCache();
         }
 
         public string NewMatchesText => TextSource.GetText("ChatsNewMatches").ToUpper();
@@ -134,9 +138,16 @@ namespace MomApp.Core.ViewModels
             
             ChatsIsLoading = true;
             
-            if (_needLoadChats)
+            try
             {
-                await LoadAllChats(false);
+                if (_needLoadChats)
+                {
+                    await LoadAllChats(false);
+                }
+            }
+            catch (Exception e)
+            {
+                Logger.LogError(e);
             }
 
             ChatsIsLoading = false;
@@ -152,6 +163,7 @@ namespace MomApp.Core.ViewModels
             base.ViewDestroy(viewFinishing);
             _messenger.Unsubscribe<DeleteChatMessage>(_token1);
             _messenger.Unsubscribe<BanUserMessage>(_token);
+            _chatService.MessageReceived -= OnMessageReceived;
         }
 
         private void ShowTutorialIfNeeded()
