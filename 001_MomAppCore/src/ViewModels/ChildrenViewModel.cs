@@ -26,6 +26,7 @@ namespace MomApp.Core.ViewModels
         private readonly IMvxMessenger _messenger;
         private readonly MvxSubscriptionToken _token;
 
+        private bool _childrenSaved;
         private IMvxCommand _doneCommand;
         private IMvxCommand _addNewChildCommand;
         private MvxObservableCollection<ChildItemViewModel> _children;
@@ -141,7 +142,17 @@ namespace MomApp.Core.ViewModels
         {
             base.ViewDestroy(viewFinishing);
 
+            if (!viewFinishing)
+            {
+                return;
+            }
+
             _messenger.Unsubscribe<ChildrenChangedMessage>(_token);
+
+            if (_childrenSaved)
+            {
+                return;
+            }
 
             try
             {
@@ -176,6 +187,7 @@ namespace MomApp.Core.ViewModels
                 _childrenDataManager.UpsertChildren(children);
                 UpdateProfileSettings(children);
                 _analytics.SendEventWithParams(_userSettings.IsNewUser ? "RegistrationSetChildren" : "UpdateSetChildren", new Dictionary<string, string>() { { "Count", children.Count.ToString() } });
+                _childrenSaved = true;
                 if (_userSettings.IsNeedAddChildren)
                 {
                     _userSettings.IsNeedAddChildren = false;
