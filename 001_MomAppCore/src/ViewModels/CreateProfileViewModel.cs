@@ -121,15 +121,25 @@ namespace MomApp.Core.ViewModels
             var fullName = !string.IsNullOrEmpty(profile.SocialProfile?.FirstName)
                 ? profile.SocialProfile.FirstName
                 : profile.Name;
-            UserFullName = IsStringContainsEncodedSymbols(fullName) ? DecodeEncodedName(fullName) : fullName;
+            UserFullName = !string.IsNullOrEmpty(fullName) && IsStringContainsEncodedSymbols(fullName) ? DecodeEncodedName(fullName) : fullName;
         }
 
         private async void Done()
         {
-            await _profileManager.UpdateBriefProfile(UserFullName, string.Empty, Gender);
-            await _profileManager.LoadProfile();
-            _userSettings.IsNeedCreateProfile = false;
-            await _wizardNavigator.NavigateToNextPage(this);
+            try
+            {
+                await _profileManager.UpdateBriefProfile(UserFullName, string.Empty, Gender);
+                await _profileManager.LoadProfile();
+                _userSettings.IsNeedCreateProfile = false;
+                await _wizardNavigator.NavigateToNextPage(this);
+            }
+            catch (NativeWebRequestException)
+            {
+            }
+            catch (Exception ex)
+            {
+                Logger.LogError(ex);
+            }
         }
 
         private bool IsStringContainsEncodedSymbols(string inputString)
