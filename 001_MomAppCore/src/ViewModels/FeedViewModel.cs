@@ -219,15 +219,12 @@ namespace MomApp.Core.ViewModels
             OnCardExited(!message.IsLike);
         }
 
-        private void LoadMomsIfNeed()
+        private async void LoadMomsIfNeed()
         {
-            Task.Run(async () =>
+            if (!FeedIsLoading && Moms.Count < 3)
             {
-                if (Moms.Count < 3)
-                {
-                    await LoadMoms();
-                }
-            });
+                await LoadMoms();
+            }
         }
 
         private async Task LoadMoms()
