@@ -71,6 +71,16 @@ namespace MomApp.Core.ViewModels
             _isPopup = isPopup;
         }
 
+        public override void ViewDestroy(bool viewFinishing = true)
+        {
+            if (viewFinishing)
+            {
+                _geoLocationManager.PermissionResultRequested -= OnLocationPermissionResultRequested;
+            }
+
+            base.ViewDestroy(viewFinishing);
+        }
+
         private void EnableGeolocationExecute()
         {
             if (_userSettings.IsGeoDialogBanned)
