@@ -93,6 +93,7 @@ namespace MomApp.Droid.Views
 
                     if (photoBytes.Length >= MaxFileSize)
                     {
+                        ViewModel.ProgressIndicatorIsVisible = false;
                         ShowAlertMessage();
                     }
                     else
@@ -103,6 +104,7 @@ namespace MomApp.Droid.Views
                 }
                 catch (Exception ex)
                 {
+                    ViewModel.ProgressIndicatorIsVisible = false;
                     ShowExceptionMessage();
                     Mvx.IoCProvider.GetSingleton<ILogger>().LogError(ex);
                 }
