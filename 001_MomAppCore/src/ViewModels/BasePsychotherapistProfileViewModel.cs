@@ -32,7 +32,14 @@ namespace MomApp.Core.ViewModels
         public override async void ViewCreated()
         {
             base.ViewCreated();
-            _botChat = (await _chatsDataManager.GetChats(true)).FirstOrDefault(c => c.UserId == BotChatId);
+            try
+            {
+                _botChat = (await _chatsDataManager.GetChats(true)).FirstOrDefault(c => c.UserId == BotChatId);
+            }
+            catch (Exception e)
+            {
+                Logger.LogError(e);
+            }
         }
 
         public override void ViewAppeared()
