@@ -95,6 +95,8 @@ namespace MomApp.Core.Tests
             await Until(() => Presenter.Last<InterestsViewModel>() != null);
             Assert.Contains(children, Presenter.Closed);
             Assert.False(settings.IsNeedAddChildren);
+            children.ViewDestroy();
+            Assert.Single(Device.Calls, c => c.StartsWith("Event RegistrationSetChildren"));
             await Until(async () => (await TestApp.Resolve<IChildrenDataManager>().GetChildren()).Count == 1);
             var reopened = await Open<ChildrenViewModel>();
             await Until(() => reopened.Children.Count == 1);
@@ -132,6 +134,18 @@ namespace MomApp.Core.Tests
             {
                 TestApp.Resolve<IChatService>().Stop();
             }
+        }
+
+        [Fact]
+        public async Task ChatList_ThatFailsToLoadOnAppear_LeavesTheAppRunning()
+        {
+            await TestApp.LogInNewUser();
+            TestApp.Resolve<IUserSettings>().InternalToken = "expired";
+            TestApp.Social["vk"].Logout();
+
+            var chats = await Open<ChatsViewModel>();
+            chats.ViewAppeared();
+            await Until(() => !chats.ChatsIsLoading && Presenter.Last<LoginViewModel>() != null);
         }
 
         [Fact]

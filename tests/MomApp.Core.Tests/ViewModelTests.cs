@@ -166,6 +166,17 @@ namespace MomApp.Core.Tests
                 var chats = await TestApp.Resolve<IChatsService>().GetAllChats();
                 Assert.Equal(psychotherapist.Name, chats.Single(c => c.User.Id == expected[card].Item2).User.FirstName);
             }
+
+            // A new user whose session can't be renewed: neither the chat list nor the bot chat loads.
+            await TestApp.LogInNewUser();
+            TestApp.Resolve<IUserSettings>().InternalToken = "expired";
+            TestApp.Social["vk"].Logout();
+            var shown = Presenter.Shown.Count;
+            list.PsychotherapistsList[0].GoToSettingsCommand.Execute(null);
+            await Until(() => Presenter.Shown.Count > shown);
+            var failing = (BasePsychotherapistProfileViewModel)Presenter.Shown.Last();
+            await failing.OpenChatCommand.ExecuteAsync();
+            Assert.IsNotType<ChatViewModel>(Presenter.Shown.Last());
         }
 
         [Fact]
@@ -234,6 +245,7 @@ namespace MomApp.Core.Tests
         {
             TestApp.Resolve<INetworkManager>().Subscribe();
             TestApp.Device.NetworkIsAvailable = false;
+            TestApp.Device.SetNetwork(NetworkState.Disconnected);
             TestApp.Device.SetNetwork(NetworkState.Disconnected);
 
             await Until(() => Presenter.Last<NoInternetViewModel>() != null);

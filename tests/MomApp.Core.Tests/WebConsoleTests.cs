@@ -85,7 +85,7 @@ namespace MomApp.Core.Tests
             _logger.LogInfo("Init Http Web Server", LogCategory.Default);
             _logger.LogError(new InvalidOperationException("<boom>"));
             _userSettings.UserId = "user-1";
-            _userSettings.Profile = new ProfileEntity { Name = "Anna" };
+            _userSettings.Profile = new ProfileEntity { Name = "Анна" };
             var controllers = _server.GetControllers();
 
             var (code, home) = await RenderAsync(controllers.OfType<IndexPageController>().Single(), "");
@@ -107,7 +107,7 @@ namespace MomApp.Core.Tests
             var (_, settings) = await RenderAsync(controllers.OfType<UserSettingsController>().Single(), "UserSettings");
             Assert.Contains("<title>User Settings</title>", settings);
             Assert.Contains("UserId</div>\r\n                <div style='display: inline-block; width: 86%;  margin-left: 1%;'>user-1", settings);
-            Assert.Contains("Profile</div>\r\n                <div style='display: inline-block; width: 86%;  margin-left: 1%;'>Anna", settings);
+            Assert.Contains("Profile</div>\r\n                <div style='display: inline-block; width: 86%;  margin-left: 1%;'>Анна", settings);
         }
 
         [Fact]
