@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.App namespace: the application, the activity's lifecycle and
 // view calls, the Activity/Application attributes, the dialog, alert and date dialogs, the (framework)
 // fragment peers and the activity Result codes, as far as BelmeMex and the Android front end
-// (002_MomAppDroid) call them. Plain bodies only: nothing runs here.
+// (MomApp.Droid) call them. Plain bodies only: nothing runs here.
 using System;
 using Android.Content;
 using Android.Content.PM;

@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Content, Android.Content.Res and Android.Content.PM namespaces:
 // the context with its services, intents, broadcast receivers, the content resolver, the dialog
 // interfaces and clicks, resources, package info and the permission, orientation and launch-mode
-// values, as far as BelmeMex and the Android front end (002_MomAppDroid) call them. Plain bodies only:
+// values, as far as BelmeMex and the Android front end (MomApp.Droid) call them. Plain bodies only:
 // nothing runs here.
 using System;
 using System.IO;

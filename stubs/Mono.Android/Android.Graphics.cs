@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Graphics and Android.Graphics.Drawables namespaces: bitmaps
 // (size, crop, create, compress, decode) and the canvas, paint and shader that draw a circle, as far
-// as BelmeMex and the Android front end (002_MomAppDroid) call them. Plain bodies only: no image is
+// as BelmeMex and the Android front end (MomApp.Droid) call them. Plain bodies only: no image is
 // decoded or drawn here.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Stand-in for what the Android front end (002_MomAppDroid) calls of Mono.Android's Android.Net (Uri,
+// Stand-in for what the Android front end (MomApp.Droid) calls of Mono.Android's Android.Net (Uri,
 // connectivity), Android.Locations (last known location) and Android.Accounts (Account). Plain bodies
 // only: no device is here.
 using Android.Runtime;

@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Views and Android.Webkit namespaces: the view's lookup, click,
 // layout-change, key, background and visibility members, the view group, the layout inflater, key
 // events, the soft-input modes and the web view with its client, as far as BelmeMex and the Android
-// front end (002_MomAppDroid) call them. Plain bodies only: nothing is laid out or drawn here.
+// front end (MomApp.Droid) call them. Plain bodies only: nothing is laid out or drawn here.
 using System;
 using Android.Content;
 using Android.Graphics.Drawables;

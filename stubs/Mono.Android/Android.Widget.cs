@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Widget namespace: the text, edit, button, image and layout
-// widgets and the date picker that the Android front end (002_MomAppDroid) uses; BelmeMex only imports
+// widgets and the date picker that the Android front end (MomApp.Droid) uses; BelmeMex only imports
 // the namespace. Plain bodies only.
 using System;
 using Android.Runtime;
