@@ -1,14 +1,21 @@
+/*
+ * Gives POST console endpoints a helper that reads the whole form-encoded body of a POST request,
+ * decodes it into a name/value dictionary, and reports whether any named parameter was found.
+ */
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
+
+using Newtonsoft.Json;
+
+
+using System.Collections.Specialized;
 
 namespace MomApp.Core.Services.HttpWebServer
 {
-    public abstract class PostConsoleServiceController : WebConsoleServiceController
+    public abstract class PostConsoleServiceController : WebConsoleServiceController 
     {
-        protected PostConsoleServiceController(string serviceName, string servicePath)
-            : base(serviceName, servicePath)
+        protected PostConsoleServiceController(string serviceName, string servicePath) : base(serviceName, servicePath)
         {
+            
         }
 
         protected bool TryParsePostRequest(RequestContext context, out Dictionary<string, string> parameters)
@@ -19,28 +26,27 @@ namespace MomApp.Core.Services.HttpWebServer
                 return false;
             }
 
-            using (var reader = new StreamReader(context.ListenerContext.Request.InputStream, context.ListenerContext.Request.ContentEncoding))
+            // Disposing the reader also closes the request input stream, so the body can be read
+            // only once per request.
+            using (var reader = new System.IO.StreamReader(context.ListenerContext.Request.InputStream, context.ListenerContext.Request.ContentEncoding))
             {
-                var text = reader.ReadToEnd();
-                foreach (var item in text.Split('&'))
+                // Values are URL-decoded, and a repeated name yields comma-joined values, so
+                // "a=1&a=2" gives "1,2".
+                NameValueCollection splitContent = System.Web.HttpUtility.ParseQueryString(reader.ReadToEnd());
+
+                foreach (var key in splitContent.AllKeys)
                 {
-                    var equalsIndex = item.IndexOf('=');
-                    if (equalsIndex <= 0 || equalsIndex >= item.Length)
-                    {
+                    // A bare token without '=', such as "flag", is parsed under a null key and is
+                    // dropped here.
+                    if (key == null)
                         continue;
-                    }
 
-                    var parameterName = WebUtility.UrlDecode(item.Substring(0, equalsIndex));
-                    var parameterValue = WebUtility.UrlDecode(item.Substring(equalsIndex + 1));
-
-                    if (parameterName.Length > 0 && parameterValue.Length > 0)
-                    {
-                        parameters[parameterName] = parameterValue;
-                    }
+                    parameters.Add(key, splitContent[key]);
                 }
             }
 
-            return true;
+            // An empty body returns false with an empty, non-null dictionary.
+            return parameters.Count > 0;
         }
     }
 }
