@@ -19,8 +19,8 @@ namespace MomApp.Core.ViewModels
         private readonly IAnalytics _analytics;
         private readonly IMvxNavigationService _navigationService;
         private readonly IChatsDataManager _chatsDataManager;
-        private readonly MvxSubscriptionToken _token;
-        private readonly MvxSubscriptionToken _token1;
+        private readonly MvxSubscriptionToken _banUserToken;
+        private readonly MvxSubscriptionToken _deleteChatToken;
         private readonly IUserSettings _userSettings;
         private readonly IRateAppService _rateAppService;
         private readonly IMvxMessenger _messenger;
@@ -49,8 +49,8 @@ namespace MomApp.Core.ViewModels
             _platform = platform;
             _chatService = chatService;
             
-            _token = messenger.SubscribeOnMainThread<BanUserMessage>(BanUser);
-            _token1 = messenger.SubscribeOnMainThread<DeleteChatMessage>(HideChat);
+            _banUserToken = messenger.SubscribeOnMainThread<BanUserMessage>(BanUser);
+            _deleteChatToken = messenger.SubscribeOnMainThread<DeleteChatMessage>(HideChat);
             
             _needLoadChats = true;
 
@@ -161,8 +161,8 @@ namespace MomApp.Core.ViewModels
         public override void ViewDestroy(bool viewFinishing = true)
         {
             base.ViewDestroy(viewFinishing);
-            _messenger.Unsubscribe<DeleteChatMessage>(_token1);
-            _messenger.Unsubscribe<BanUserMessage>(_token);
+            _messenger.Unsubscribe<DeleteChatMessage>(_deleteChatToken);
+            _messenger.Unsubscribe<BanUserMessage>(_banUserToken);
             _chatService.MessageReceived -= OnMessageReceived;
         }
 
