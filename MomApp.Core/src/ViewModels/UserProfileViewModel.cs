@@ -207,11 +207,11 @@ namespace MomApp.Core.ViewModels
 
         private void OpenReportDialog()
         {
-            var action = IsMatchExists ? (Action<string>)FirstAction : SecondAction;
+            var action = IsMatchExists ? (Action<string>)BanAndCloseChat : BanAndDislike;
             _notificationService.SendReportFromProfile(_userId, IsMatchExists, action);
         }
 
-        private async void FirstAction(string reportMessage)
+        private async void BanAndCloseChat(string reportMessage)
         {
             try
             {
@@ -226,7 +226,7 @@ namespace MomApp.Core.ViewModels
             }
         }
 
-        private async void SecondAction(string reportMessage)
+        private async void BanAndDislike(string reportMessage)
         {
             try
             {
