@@ -19,7 +19,7 @@ namespace MomApp.Core.Services.HttpWebServer
         /// Log source injected through the constructor; only GetAll is read, once per request.
         /// </summary>
         private readonly ILogger _logger;
-        private const string HighlitedRowColor = "rgba(255,255,255, 0.1)";
+        private const string HighlightedRowColor = "rgba(255,255,255, 0.1)";
         private const string RegularRowColor = "rgba(255,255,255, 0)";
 
         /// <summary>
@@ -91,16 +91,16 @@ namespace MomApp.Core.Services.HttpWebServer
 
             // The header row uses the highlighted color, and the first log entry then gets the
             // regular color, so the shading alternates starting from the header.
-            builder.AppendFormat(EventLogRowFormat, "Timestamp", "Category", "Message", HighlitedRowColor);
+            builder.AppendFormat(EventLogRowFormat, "Timestamp", "Category", "Message", HighlightedRowColor);
 
-            var highlightRow = true;
+            var previousRowHighlighted = true;
 
             foreach (var logEntry in _logger.GetAll())
             {
-                // Because highlightRow starts as true, entries 1, 3 and 5 get RegularRowColor and
-                // entries 2 and 4 get HighlitedRowColor.
-                var color = highlightRow ? RegularRowColor : HighlitedRowColor;
-                highlightRow = !highlightRow;
+                // Because previousRowHighlighted starts as true, entries 1, 3 and 5 get RegularRowColor and
+                // entries 2 and 4 get HighlightedRowColor.
+                var color = previousRowHighlighted ? RegularRowColor : HighlightedRowColor;
+                previousRowHighlighted = !previousRowHighlighted;
                 // Format "T" is the culture's long time pattern, so only the time of day is shown.
                 // Category and message are HTML-encoded so that markup inside log text is
                 // displayed literally.
@@ -123,8 +123,8 @@ namespace MomApp.Core.Services.HttpWebServer
             // reads as a boolean.
             return new Template(AutoRefreshPageBlockTemplate)
                 .With("isAutoRefresh", isAutoRefresh.ToString().ToLower())
-                .With("autoRefrereshUrl", (object)autoRefrereshUrl)
-                .With("notAutoRefrereshUrl", (object)notAutoRefrereshUrl)
+                .With("autoRefrereshUrl", autoRefrereshUrl)
+                .With("notAutoRefrereshUrl", notAutoRefrereshUrl)
                 .Render();
         }
 
