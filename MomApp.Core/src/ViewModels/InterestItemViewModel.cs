@@ -57,10 +57,10 @@ namespace MomApp.Core.ViewModels
 
         public void SetIcon()
         {
-            Icon = IsChecked ? SetDrawable(Id) + "white" : SetDrawable(Id) + "black";
+            Icon = IsChecked ? GetDrawableName(Id) + "white" : GetDrawableName(Id) + "black";
         }
 
-        private static string SetDrawable(int id)
+        private static string GetDrawableName(int id)
         {
             switch (id)
             {
@@ -151,7 +151,7 @@ namespace MomApp.Core.ViewModels
             }
         }
 
-        public string SetName()
+        public string GetName()
         {
             switch (Id)
             {

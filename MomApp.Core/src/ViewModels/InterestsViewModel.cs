@@ -71,7 +71,7 @@ namespace MomApp.Core.ViewModels
             {
                 var interestItem = new InterestItemViewModel(_messenger) { Id = id, IsChecked = checkedIds.Contains(id) };
                 interestItem.SetIcon();
-                interestItem.Name = interestItem.SetName();
+                interestItem.Name = interestItem.GetName();
                 interests.Add(interestItem);
             }
 

@@ -155,7 +155,7 @@ namespace MomApp.Core.ViewModels
                 interestItem.Id = _interestsDataManager.GetIdFromGuid(interest.Id);
                 interestItem.IsChecked = true;
                 interestItem.SetIcon();
-                interestItem.Name = interestItem.SetName();
+                interestItem.Name = interestItem.GetName();
                 interestItems.Add(interestItem);
             }
 
