@@ -5,6 +5,6 @@ using System.Threading.Tasks;
 namespace MomApp.Core.Services.WebServices {
 
 	public interface INewsService {
-		Task<List<NewsEntity>> GetNews(int pageCount);
+		Task<List<NewsEntity>> GetNews(int pageIndex);
 	}
 }

@@ -23,9 +23,9 @@ namespace MomApp.Core.Services.WebServices
             _webRequest.SetAuthorizationHeader("bearer", userSettings.InternalToken);
         }
 
-        public async Task<List<NewsEntity>> GetNews(int pageCount)
+        public async Task<List<NewsEntity>> GetNews(int pageIndex)
         {
-            var url = $"{Host}api/EmotionalSupport?offset={pageCount * LoadPostsCount}&limit={LoadPostsCount}";
+            var url = $"{Host}api/EmotionalSupport?offset={pageIndex * LoadPostsCount}&limit={LoadPostsCount}";
 
             try
             {
