@@ -34,8 +34,8 @@ namespace MomApp.Droid.Views
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.view_create_profile);
 
-            var AddImage = FindViewById<ImageView>(Resource.Id.edit_profile_image);
-            AddImage.Click += (s, e) => SelectImage(SelectAvatarImage);
+            var profileImage = FindViewById<ImageView>(Resource.Id.edit_profile_image);
+            profileImage.Click += (s, e) => SelectImage(SelectAvatarImage);
             _boyButton = FindViewById<ImageButton>(Resource.Id.BoyButton);
             _girlButton = FindViewById<ImageButton>(Resource.Id.GirlButton);
             _boyButton.SetBackgroundResource(Resource.Drawable.btn_my_boy_off);
@@ -46,9 +46,9 @@ namespace MomApp.Droid.Views
             _girlButton.Click += (s, e) => SetGender(Gender.Female);
         }
 
-        private void SetGender(Gender childGender)
+        private void SetGender(Gender gender)
         {
-            if (childGender == Gender.Male)
+            if (gender == Gender.Male)
             {
                 _boyButton.SetBackgroundResource(Resource.Drawable.btn_my_boy_off);
                 _girlButton.SetBackgroundResource(Resource.Drawable.btn_income);
@@ -86,9 +86,9 @@ namespace MomApp.Droid.Views
                     using var inputStream = MainApplication.Context.ContentResolver
                         .OpenInputStream(selectedImageUri);
                     var bitmap = inputStream.ToBitmap();
-                    var sourceBitmap = CropBitmapToSquare(bitmap);
+                    var squareBitmap = CropBitmapToSquare(bitmap);
                     using var byteArrayStream = new MemoryStream();
-                    sourceBitmap.Compress(Bitmap.CompressFormat.Jpeg, 70, byteArrayStream);
+                    squareBitmap.Compress(Bitmap.CompressFormat.Jpeg, 70, byteArrayStream);
                     var photoBytes = byteArrayStream.ToArray();
 
                     if (photoBytes.Length >= MaxFileSize)
