@@ -74,19 +74,19 @@ namespace MomApp.Droid.Views
             builder.Show();
         }
 
-        private void SetBirthday(int dayOfMonth, int month, string dateString)
+        private void SetBirthday(int dayOfMonth, int month, string yearText)
         {
 
-           var correctNumberString = int.TryParse(dateString,
-               out var numberInput) && numberInput>1900;
-           if (correctNumberString && numberInput <= DateTime.Now.Year)
+           var isYearAfter1900 = int.TryParse(yearText,
+               out var year) && year>1900;
+           if (isYearAfter1900 && year <= DateTime.Now.Year)
             {
-                var birhDate = new DateTime(numberInput, month, Math.Min(dayOfMonth, DateTime.DaysInMonth(numberInput, month)));
-                if (birhDate > DateTime.Today)
+                var birthDate = new DateTime(year, month, Math.Min(dayOfMonth, DateTime.DaysInMonth(year, month)));
+                if (birthDate > DateTime.Today)
                 {
-                    birhDate = DateTime.Today;
+                    birthDate = DateTime.Today;
                 }
-                ViewModel.Birthday = birhDate;
+                ViewModel.Birthday = birthDate;
             }
             else
             {
