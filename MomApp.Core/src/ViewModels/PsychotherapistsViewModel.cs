@@ -11,7 +11,7 @@ namespace MomApp.Core.ViewModels
     public class PsychotherapistsViewModel : BaseViewModel
     {
         private readonly IAnalytics _analytics;
-        private List<Psychotherapist> _psychotherapist = new List<Psychotherapist>();
+        private List<Psychotherapist> _psychotherapists = new List<Psychotherapist>();
 
         public PsychotherapistsViewModel(IMvxNavigationService navigationService, IAnalytics analytics, ILogger logger)
             : base(logger)
@@ -19,14 +19,14 @@ namespace MomApp.Core.ViewModels
             _analytics = analytics;
             PsychotherapistsList = new List<Psychotherapist>();
 
-            var psychotherapist = new Psychotherapist(navigationService)
+            var firstPsychotherapist = new Psychotherapist(navigationService)
             {
                 Profile = "", Info = "Психолог, клинический психолог, психоаналитический психотерапевт (кататимно-имагинативная психотерапия).",
                 Name = "Анна Ивановна Петрова",
                 Photo = "psychotherapist_anna"
             };
 
-            var psychotherapist_2 = new Psychotherapist(navigationService)
+            var secondPsychotherapist = new Psychotherapist(navigationService)
             {
                 Profile = "",
                 Info =
@@ -35,8 +35,8 @@ namespace MomApp.Core.ViewModels
                 Photo = "psychotherapist_ivan"
             };
 
-            PsychotherapistsList.Add(psychotherapist);
-            PsychotherapistsList.Add(psychotherapist_2);
+            PsychotherapistsList.Add(firstPsychotherapist);
+            PsychotherapistsList.Add(secondPsychotherapist);
         }
 
         public override void ViewAppeared()
@@ -47,8 +47,8 @@ namespace MomApp.Core.ViewModels
 
         public List<Psychotherapist> PsychotherapistsList
         {
-            get => _psychotherapist;
-            set => SetProperty(ref _psychotherapist, value);
+            get => _psychotherapists;
+            set => SetProperty(ref _psychotherapists, value);
         }
     }
 }
