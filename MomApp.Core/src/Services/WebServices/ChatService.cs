@@ -21,7 +21,7 @@ namespace MomApp.Core.Services.WebServices
         private readonly IMvxNavigationService _navigationService;
         private readonly IPlatform _platform;
         private readonly ILogger _logger;
-        private readonly List<Message> _unsentMessage = new List<Message>();
+        private readonly List<Message> _unsentMessages = new List<Message>();
         private bool _isStarted;
 
         private HubConnection _connection;
@@ -108,7 +108,7 @@ namespace MomApp.Core.Services.WebServices
             {
                 _messageNotificationHandler.Dispose();
                 _matchNotificationHandler.Dispose();
-                _unsentMessage.Clear();
+                _unsentMessages.Clear();
                 _connection.StateChanged -= OnStateChanged;
                 _connection.Stop();
                 _connection = null;
@@ -177,9 +177,9 @@ namespace MomApp.Core.Services.WebServices
             }
             catch (Exception e)
             {
-                lock (_unsentMessage)
+                lock (_unsentMessages)
                 {
-                    _unsentMessage.Add(message);
+                    _unsentMessages.Add(message);
                 }
                 _logger.LogError(e);
             }
@@ -192,18 +192,18 @@ namespace MomApp.Core.Services.WebServices
 
         private async void OnStateChanged(StateChange stateChange)
         {
-            if (_unsentMessage.Count == 0 || stateChange.NewState != ConnectionState.Connected)
+            if (_unsentMessages.Count == 0 || stateChange.NewState != ConnectionState.Connected)
             {
                 return;
             }
 
-            List<Message> unsentMessage;
-            lock (_unsentMessage)
+            List<Message> unsentMessages;
+            lock (_unsentMessages)
             {
-                unsentMessage = new List<Message>(_unsentMessage);
-                _unsentMessage.Clear();
+                unsentMessages = new List<Message>(_unsentMessages);
+                _unsentMessages.Clear();
             }
-            foreach (var message in unsentMessage)
+            foreach (var message in unsentMessages)
             {
                 await SendMessage(message);
             }
