@@ -17,8 +17,8 @@ namespace MomApp.Core.Services
         public async Task<TokenInfoEntity> GetTokenInfo(string token)
         {
             string requestUrl = "https://www.googleapis.com/oauth2/v3/tokeninfo?access_token=" + token;
-            var responce = await _webRequest.GetAsync(requestUrl);
-            return JsonConvert.DeserializeObject<TokenInfoEntity>(responce.Content);
+            var response = await _webRequest.GetAsync(requestUrl);
+            return JsonConvert.DeserializeObject<TokenInfoEntity>(response.Content);
         }
     }
 }
