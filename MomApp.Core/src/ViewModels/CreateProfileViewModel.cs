@@ -115,7 +115,7 @@ namespace MomApp.Core.ViewModels
                 return;
             }
 
-            Gender = (Gender)(profile.Sex == "0" ? 0 : 1);
+            Gender = profile.Sex == "0" ? Gender.Male : Gender.Female;
             UserPhoto = !string.IsNullOrEmpty(profile.ImageUrl) ? profile.ImageUrl : "res:mom_stub_small.png";
 
             var fullName = !string.IsNullOrEmpty(profile.SocialProfile?.FirstName)

@@ -23,7 +23,7 @@ namespace MomApp.Core.Services.WebServices
         {
             var url = $"{Host}api/Users/current/deactivate";
 
-            var jsonContent = JsonConvert.SerializeObject((object) null);
+            var jsonContent = JsonConvert.SerializeObject(null);
             var response = await _webRequest.PostAsync(url, jsonContent);
 
             if (response.StatusCode != HttpStatusCode.Ok)
