@@ -2,7 +2,7 @@ using MomApp.Core.Services;
 
 namespace MomApp.Droid.Services
 {
-    // The first commit names no push provider to hand the subscription and its tags to.
+    // No push provider is wired in to hand the subscription and its tags to, so the methods do nothing.
     public class AndroidPushNotificationManager : IPushNotificationManager
     {
         public void Subscribe()
