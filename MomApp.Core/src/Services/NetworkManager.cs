@@ -56,7 +56,6 @@ namespace MomApp.Core.Services
             if (!_networkChecker.NetworkIsAvailable)
             {
                 _navigationService.Navigate<NoInternetViewModel>();
-                _noNetworkViewIsOpen = true;
             }
             else
             {
