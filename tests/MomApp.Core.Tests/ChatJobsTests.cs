@@ -139,9 +139,7 @@ namespace MomApp.Core.Tests
         [Fact]
         public async Task ChatList_ThatFailsToLoadOnAppear_LeavesTheAppRunning()
         {
-            await TestApp.LogInNewUser();
-            TestApp.Resolve<IUserSettings>().InternalToken = "expired";
-            TestApp.Social["vk"].Logout();
+            await TestApp.LogInNewUserWhoseSessionCantBeRenewed();
 
             var chats = await Open<ChatsViewModel>();
             chats.ViewAppeared();

@@ -136,9 +136,7 @@ namespace MomApp.Core.Tests
         [Fact]
         public async Task Unauthorized_WhenTheRefreshFails_LogsOut()
         {
-            await TestApp.LogInNewUser();
-            _settings.InternalToken = "expired";
-            TestApp.Social["vk"].Logout();
+            await TestApp.LogInNewUserWhoseSessionCantBeRenewed();
 
             await Record.ExceptionAsync(() => Resolve<IChildrenDataManager>().GetChildren());
 

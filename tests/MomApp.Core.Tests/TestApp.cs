@@ -110,6 +110,14 @@ namespace MomApp.Core.Tests
             return Resolve<Services.UserSettings.IUserSettings>().UserId;
         }
 
+        // A new user whose token has expired and whose provider has signed out: the session can't be renewed.
+        public static async Task LogInNewUserWhoseSessionCantBeRenewed()
+        {
+            await LogInNewUser();
+            Resolve<Services.UserSettings.IUserSettings>().InternalToken = "expired";
+            Social["vk"].Logout();
+        }
+
         // Test login by user id (e.g. a seeded mom "10000000-0000-0000-0000-000000000001").
         public static Task LogInAs(string userId) => LogIn(Social["fake"], userId);
 

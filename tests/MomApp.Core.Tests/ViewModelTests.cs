@@ -168,9 +168,7 @@ namespace MomApp.Core.Tests
             }
 
             // A new user whose session can't be renewed: neither the chat list nor the bot chat loads.
-            await TestApp.LogInNewUser();
-            TestApp.Resolve<IUserSettings>().InternalToken = "expired";
-            TestApp.Social["vk"].Logout();
+            await TestApp.LogInNewUserWhoseSessionCantBeRenewed();
             var shown = Presenter.Shown.Count;
             list.PsychotherapistsList[0].GoToSettingsCommand.Execute(null);
             await Until(() => Presenter.Shown.Count > shown);
