@@ -9,6 +9,7 @@ using MomApp.Core.Services;
 using MomApp.Core.Services.UserSettings;
 using MomApp.Core.Services.WebServices;
 using MomApp.Core.ViewModels;
+using MvvmCross;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
@@ -102,6 +103,10 @@ namespace MomApp.Core.Tests
             await Until(() => reopened.Children.Count == 1);
             var child = reopened.Children[0].Child;
             Assert.Equal(("Пётр", new DateTime(2020, 3, 5), Gender.Male), (child.Name, child.BirthDay, child.Gender));
+
+            // Closed before the stored children have loaded, the page leaves them as they are.
+            Mvx.IoCProvider.IoCConstruct<ChildrenViewModel>().ViewDestroy();
+            Assert.Equal(new[] { "Пётр" }, settings.Profile.Children.Select(c => c.Name));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace MomApp.Core.ViewModels
         private readonly MvxSubscriptionToken _token;
 
         private bool _childrenSaved;
+        private bool _childrenLoaded;
         private IMvxCommand _doneCommand;
         private IMvxCommand _addNewChildCommand;
         private MvxObservableCollection<ChildItemViewModel> _children;
@@ -95,6 +96,7 @@ namespace MomApp.Core.ViewModels
                 return;
             }
             
+            _childrenLoaded = true;
             foreach (var item in result)
             {
                 var child = new ChildItemViewModel(item, _navigationService);
@@ -149,7 +151,8 @@ namespace MomApp.Core.ViewModels
 
             _messenger.Unsubscribe<ChildrenChangedMessage>(_token);
 
-            if (_childrenSaved)
+            // Until the stored children have loaded, saving the list shown would overwrite them.
+            if (_childrenSaved || !_childrenLoaded)
             {
                 return;
             }
